@@ -568,7 +568,7 @@ namespace NSEC.OneDLP.Views
                 switch (_processDatas.Count)
                 {
                     case 0:
-                        var frmNull = new DLPSettingForm(DLPSettingOpenMode.Process);
+                        var frmNull = new DLPSettingForm(DLPSettingOpenMode.ProcessOpen);
                         frmNull.ShowDialog();
                         frmNull.Dispose();
                         InitProcessInfo();

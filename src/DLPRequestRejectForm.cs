@@ -52,7 +52,7 @@ namespace NSEC.OneDLP.Views
                     guid = _data.guid,
                     rank = i + 1,
                     processor = AppProfile.Token.ID,
-                    result = ProcessState.同意,
+                    result = ProcessState.驳回,
                     reason = meReason.Text.Trim()
                 });
                 break;

@@ -310,7 +310,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             // listener exists.
             if (RulesEvent != null)
             {
-                arg.Operation = _addOrModify ? RuleOperation.Insert : RuleOperation.Update;
+                arg.Operation = _addOrModify ? RuleOperation.Create : RuleOperation.Edit;
                 RulesEvent(arg);
             }
         }
