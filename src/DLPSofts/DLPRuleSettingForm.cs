@@ -112,7 +112,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             base.Dispose(disposing);
         }
 
-        private CheckEdit NewCheck(string name, string caption, int x, int y, bool grouped)
+        private CheckEdit NewCheck(string name, string caption, int x, int y, int width, bool grouped)
         {
             var check = new CheckEdit();
             ((ISupportInitialize)check.Properties).BeginInit();
@@ -124,7 +124,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             check.Properties.Caption = caption;
             check.Properties.ValueChecked = "1";
             check.Properties.ValueUnchecked = "0";
-            check.Size = new Size(170, 21);
+            check.Size = new Size(width, 21);
             if (grouped) check.CheckedChanged += new EventHandler(Group_CheckedChanged);
             ((ISupportInitialize)check.Properties).EndInit();
             gcControl.Controls.Add(check);
@@ -185,18 +185,18 @@ namespace NSEC.OneDLP.Views.DLPSofts
             gcControl.Name = "gcControl";
             gcControl.Size = new Size(620, 155);
             gcControl.Text = "控制属性";
-            ceDirectoryQuery = NewCheck("ceDirectoryQuery", "过滤目录查询请求", 12, 25, false);
-            ceChildInherit = NewCheck("ceChildInherit", "允许子进程继承权限", 12, 50, false);
-            ceParentInherit = NewCheck("ceParentInherit", "允许继承父进程权限", 12, 75, false);
-            ceChildClose = NewCheck("ceChildClose", "退出时强制结束子进程", 212, 25, false);
-            ceChildRemove = NewCheck("ceChildRemove", "退出时移除子进程授权", 212, 50, false);
-            ceParentVerify = NewCheck("ceParentVerify", "验证父进程", 12, 100, true);
-            ceExplorer = NewCheck("ceExplorer", "允许Explorer", 212, 100, true);
-            ceSvchost = NewCheck("ceSvchost", "允许Svchost(COM调用)", 412, 100, true);
-            ceTrigger = NewCheck("ceTrigger", "条件触发强制加密", 12, 125, true);
-            ceGlobal = NewCheck("ceGlobal", "全局路径", 212, 125, true);
-            ceProcessDir = NewCheck("ceProcessDir", "进程路径", 312, 125, true);
-            ceOpenFile = NewCheck("ceOpenFile", "打开加密文件", 412, 125, true);
+            ceDirectoryQuery = NewCheck("ceDirectoryQuery", "过滤目录查询请求", 12, 25, 190, false);
+            ceChildInherit = NewCheck("ceChildInherit", "允许子进程继承权限", 12, 50, 190, false);
+            ceParentInherit = NewCheck("ceParentInherit", "允许继承父进程权限", 12, 75, 190, false);
+            ceChildClose = NewCheck("ceChildClose", "退出时强制结束子进程", 212, 25, 190, false);
+            ceChildRemove = NewCheck("ceChildRemove", "退出时移除子进程授权", 212, 50, 190, false);
+            ceParentVerify = NewCheck("ceParentVerify", "验证父进程", 12, 100, 190, true);
+            ceExplorer = NewCheck("ceExplorer", "允许Explorer", 212, 100, 190, true);
+            ceSvchost = NewCheck("ceSvchost", "允许Svchost(COM调用)", 412, 100, 200, true);
+            ceTrigger = NewCheck("ceTrigger", "条件触发强制加密", 12, 125, 190, true);
+            ceGlobal = NewCheck("ceGlobal", "全局路径", 212, 125, 95, true);
+            ceProcessDir = NewCheck("ceProcessDir", "进程路径", 312, 125, 95, true);
+            ceOpenFile = NewCheck("ceOpenFile", "打开加密文件", 412, 125, 200, true);
             // DLPRuleSettingForm
             AcceptButton = sbOk;
             AutoScaleMode = AutoScaleMode.None;

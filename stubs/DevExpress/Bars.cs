@@ -33,7 +33,7 @@ namespace DevExpress.XtraBars
 
     public class BarDockControl : Control { }
 
-    public class BarManager : Component
+    public class BarManager : Component, ISupportInitialize
     {
         public BarManager() { DockControls = new List<BarDockControl>(); Items = new BarItems(); }
         public BarManager(IContainer container) : this() { if (container != null) container.Add(this); }
@@ -41,6 +41,8 @@ namespace DevExpress.XtraBars
         public BarItems Items { get; private set; }
         public Control Form { get; set; }
         public int MaxItemId { get; set; }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 
     public class LinkPersistInfo
@@ -52,7 +54,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu of its linked items, shown where ShowPopup is told.</summary>
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         public PopupMenu() { LinksPersistInfo = new List<LinkPersistInfo>(); }
         public PopupMenu(IContainer container) : this() { if (container != null) container.Add(this); }
@@ -71,6 +73,8 @@ namespace DevExpress.XtraBars
             menu.Closed += (s, e) => menu.BeginInvoke(new Action(menu.Dispose));
             menu.Show(screenPosition);
         }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 }
 
@@ -166,6 +170,8 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var item in Items)
                 if (item.ContentControl != null) item.ContentControl.Bounds = new Rectangle(NavigationWidth, 0, Math.Max(0, Width - NavigationWidth), Height);
         }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); PerformLayout(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { ShowSelected(); }
     }

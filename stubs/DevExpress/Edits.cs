@@ -163,6 +163,8 @@ namespace DevExpress.XtraEditors
         }
         public new bool Focus() { return Inner.Focus(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
+        /// <summary>Mono lays the docked control out again once handles exist; before, a multi-line box keeps one line's height.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
         protected virtual void OnPropertiesChanged() { Properties.Appearance.ApplyTo(Inner); }
     }
 
@@ -170,8 +172,9 @@ namespace DevExpress.XtraEditors
     {
         protected readonly TextBox Box = new TextBox();
         public TextEdit() : this(new RepositoryItem()) { }
-        protected TextEdit(RepositoryItem properties) : base(properties)
+        protected TextEdit(RepositoryItem properties, bool multiline = false) : base(properties)
         {
+            Box.Multiline = multiline;
             Host(Box);
             Box.TextChanged += (s, e) => { OnTextChanged(e); RaiseEditValueChanged(); };
         }
@@ -183,9 +186,8 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit()
+        public MemoEdit() : base(new RepositoryItem(), true)
         {
-            Box.Multiline = true;
             Box.AcceptsReturn = true;
             Box.ScrollBars = ScrollBars.Vertical;
         }

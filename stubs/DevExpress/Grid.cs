@@ -418,7 +418,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (column == null || handle < 0) return;
             var args = new RowCellStyleEventArgs(handle, column, DataColumnBase.GetValue(_rows[handle], column.FieldName));
             RowCellStyle(this, args);
-            if (!args.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = args.Appearance.ForeColor;
+            if (!args.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor = args.Appearance.ForeColor;
             if (!args.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = args.Appearance.BackColor;
             if (args.Appearance.Font != null) e.CellStyle.Font = args.Appearance.Font;
         }

@@ -1,5 +1,6 @@
 // Stand-in for the vendor's rule update server: the latest rules are read from the rule file that
-// the RuleUpdateFile setting of the program's configuration names.
+// the RuleUpdateFile setting of the program's configuration names, relative to the program's folder.
+using System;
 using System.Configuration;
 using System.IO;
 
@@ -9,8 +10,10 @@ namespace ManagementServer
     {
         public static string LatestRules()
         {
-            var path = ConfigurationManager.AppSettings["RuleUpdateFile"];
-            return string.IsNullOrEmpty(path) || !File.Exists(path) ? null : File.ReadAllText(path);
+            var setting = ConfigurationManager.AppSettings["RuleUpdateFile"];
+            if (string.IsNullOrEmpty(setting)) return null;
+            var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, setting);
+            return File.Exists(path) ? File.ReadAllText(path) : null;
         }
     }
 }
