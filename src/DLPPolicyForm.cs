@@ -118,7 +118,7 @@ namespace NSEC.OneDLP.Views
                 // the tree has to re-read its data source to show them.
                 tlType.RefreshDataSource();
             }
-            lcProcess.Tag = "";
+            lcProcess.Tag = lcProcess.Tag ?? "";
             lcProcess.Visible = ceApplyDecrypt.Checked;
             // Saving needs at least one checked node.
             sbOK.Enabled = tlType.GetAllCheckedNodes().Count>0;

@@ -32,7 +32,7 @@ namespace NSEC.OneDLP.Tests
             foreach (var workflow in workflows) Db.Workflow(workflow, "流程" + workflow, "admin;");
             var info = new DlpPolicyInfo
             {
-                ApplyDecrypt = "0", DirectDecrypt = "0", ProcessDecrypt = "", IsBackUp = "0", IsSpecifiedSize = "0", BackupSize = 100,
+                ApplyDecrypt = workflows.Length > 0 ? "1" : "0", DirectDecrypt = "0", ProcessDecrypt = workflows.FirstOrDefault() ?? "", IsBackUp = "0", IsSpecifiedSize = "0", BackupSize = 100,
                 ApplyOutfile = "0", DirectOutfile = "0", BackupOutfile = "0", Delete = "0", FromNetwork = "0", Network = "0", Rar = "0",
                 Closeapp = "0", AgentAdmin = "0", Print = "0", Shot = "1", Clipboard = "1", Net = "1"
             };
@@ -117,11 +117,12 @@ namespace NSEC.OneDLP.Tests
         {
             Ui.Run(() =>
             {
-                Seed();
+                Seed("w");
                 var main = Ui.Show(new MainForm());
                 Ui.WhenShown<DLPPolicyForm>(f =>
                 {
                     Assert.Equal("旧策略", Ui.Get<TextEdit>(f, "teName").Text);
+                    Assert.Equal("流程w", Ui.Get<LabelControl>(f, "lcProcess").Text);
                     var word = Word(f);
                     Assert.True(word.Checked);
                     Assert.Equal(("2", "2"), (word.GetValue("Mode"), word.GetValue("Print")));
@@ -135,7 +136,7 @@ namespace NSEC.OneDLP.Tests
 
                 var zone = DbHelper.Query("SELECT name,parameter FROM tbl_des_zone WHERE id='z0'").Rows[0];
                 var info = DlpPolicyData.GetPolicyXml(zone["parameter"].ToString());
-                Assert.Equal(("改名策略", "2", "s1 2 2 2"), (zone["name"].ToString(), info.Shot, string.Join(",", info.Apps.Select(a => a.ItemId + " " + a.Mode + " " + a.Print + " " + a.Shot))));
+                Assert.Equal(("改名策略", "2", "s1 2 2 2", "w"), (zone["name"].ToString(), info.Shot, string.Join(",", info.Apps.Select(a => a.ItemId + " " + a.Mode + " " + a.Print + " " + a.Shot)), info.ProcessDecrypt));
                 Assert.Equal("改名策略", Db.Scalar("SELECT name FROM tbl_policy2"));
                 Assert.Contains("push command 1 to pc-1,pc-2", Pushes.Lines);
             });

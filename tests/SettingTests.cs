@@ -48,9 +48,13 @@ namespace NSEC.OneDLP.Tests
                 form = Ui.Show(new DLPSettingForm());
                 Assert.Equal("30", Ui.Get<SpinEdit>(form, "seDisasterTime").Text);
                 Assert.True(Ui.Get<CheckEdit>(form, "cePwdVerification").Checked);
+                Ui.Get<SpinEdit>(form, "seLockTime").Text = "10";
                 Ui.Get<CheckEdit>(form, "ceDlpIcon").Checked = false;
+                Ui.Get<CheckEdit>(form, "cePwdVerification").Checked = false;
                 Ui.Click(form, "sbOK");
-                Assert.Equal("0", Stored().dlpicon);
+                stored = Stored();
+                Assert.Equal(("0", "0", "0", "0"), (stored.dlpicon, stored.pwdTime, stored.pwdCount, stored.pwdLock));
+                Assert.False(Ui.Get<CheckEdit>(Ui.Show(new DLPSettingForm()), "cePwdVerification").Checked);
             });
         }
 

@@ -29,8 +29,9 @@ namespace NSEC.Controls.Views
         }
 
         /// <summary>
-        /// Pops the alert over the owner when a request waiting for this administrator has come in
-        /// since the last call; the first call only learns the requests already there.
+        /// Pops the alert in the corner of the owner's screen when a request waiting for this
+        /// administrator has come in since the last call; the first call only learns the requests
+        /// already there. The popup is not owned, so it shows while the owner is minimized.
         /// </summary>
         public void PopAlertMessage(Form owner)
         {
@@ -40,7 +41,7 @@ namespace NSEC.Controls.Views
             if (!fresh || Visible) return;
             var area = Screen.FromControl(owner).WorkingArea;
             Location = new Point(area.Right - Width - 8, area.Bottom - Height - 8);
-            Show(owner);
+            Show();
         }
 
         private void Alert_Click(object sender, EventArgs e)

@@ -114,7 +114,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             }
             else {
                 this.seTimeLimit.Enabled = this.seLockTime.Enabled = this.seCountLimit.Enabled = this.cePwdAlarm.Enabled = false;
-                this.seTimeLimit.EditValue = this.seCountLimit.EditValue = this.seLockTime.EditValue;
+                this.seTimeLimit.EditValue = this.seCountLimit.EditValue = this.seLockTime.EditValue = 0;
                 // With verification off, the alarm is saved as "0".
                 this.cePwdAlarm.EditValue = "0";
             }

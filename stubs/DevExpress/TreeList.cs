@@ -270,7 +270,10 @@ namespace DevExpress.XtraTreeList
             var node = _shown[e.RowIndex];
             var g = e.Graphics;
             var bounds = e.CellBounds;
-            e.PaintBackground(e.ClipBounds, true);
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor))
+                g.FillRectangle(back, bounds);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
             int mid = bounds.Y + bounds.Height / 2;
             if (node.Nodes.Count > 0)
             {
@@ -289,7 +292,6 @@ namespace DevExpress.XtraTreeList
             var index = node.GetValue(ImageIndexFieldName);
             var image = index == null ? null : ImageCollection.GetImage(SelectImageList, Convert.ToInt32(index));
             if (image != null) { g.DrawImage(image, x, mid - 8, 16, 16); x += 18; }
-            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             TextRenderer.DrawText(g, Convert.ToString(e.Value), e.CellStyle.Font, new Rectangle(x, bounds.Y, Math.Max(0, bounds.Right - x), bounds.Height),
                 selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             e.Handled = true;
