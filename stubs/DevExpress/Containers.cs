@@ -196,7 +196,7 @@ namespace DevExpress.XtraEditors
         public Size DragSize { get; set; }
         public TileItem SelectedItem { get { return _selected; } set { _selected = value; Invalidate(); } }
 
-        IEnumerable<KeyValuePair<TileItem, Rectangle>> Layout()
+        IEnumerable<KeyValuePair<TileItem, Rectangle>> TileBounds()
         {
             int x = 0;
             foreach (var item in Groups.SelectMany(g => g.Items))
@@ -209,7 +209,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             e.Graphics.Clear(BackColor);
-            foreach (var tile in Layout())
+            foreach (var tile in TileBounds())
             {
                 var look = tile.Key == _selected && !AppearanceItem.Selected.BackColor.IsEmpty ? AppearanceItem.Selected : AppearanceItem.Normal;
                 using (var back = new SolidBrush(look.BackColor.IsEmpty ? SystemColors.Highlight : look.BackColor))
@@ -225,7 +225,7 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            foreach (var tile in Layout().ToList())
+            foreach (var tile in TileBounds().ToList())
                 if (tile.Value.Contains(e.Location)) tile.Key.OnItemClick();
         }
     }

@@ -255,7 +255,6 @@ namespace DevExpress.XtraEditors
             get { return _value is bool && Properties.ValueChecked is bool ? (bool)_value : RadioGroup.SameValue(_value, Properties.ValueChecked); }
             set { if (value != Checked) EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
         }
-        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();

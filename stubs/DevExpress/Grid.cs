@@ -297,7 +297,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (select) _selected.Add(_rows[h]); else _selected.Remove(_rows[h]);
             ShowSelection();
             if (SelectionChanged != null)
-                SelectionChanged(this, new SelectionChangedEventArgs(select ? CollectionChangeAction.Add : CollectionChangeAction.Remove, rowHandle));
+                SelectionChanged(this, new SelectionChangedEventArgs(rowHandle));
         }
         /// <summary>The selected rows in display order, group rows whose data rows are all selected among them.</summary>
         public int[] GetSelectedRows() { return _displayHandles.Where(IsRowSelected).ToArray(); }

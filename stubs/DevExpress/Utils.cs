@@ -130,8 +130,8 @@ namespace DevExpress.Data
 
     public class SelectionChangedEventArgs : EventArgs
     {
-        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
-        public CollectionChangeAction Action { get; private set; }
+        public SelectionChangedEventArgs(int controllerRow) { ControllerRow = controllerRow; }
+        /// <summary>The row whose selection changed.</summary>
         public int ControllerRow { get; private set; }
     }
 

@@ -20,7 +20,6 @@ namespace NSEC.Core.Models.DLP
         }
 
         public string guid { get; set; }
-        public string uid { get; set; }
         public string uname { get; set; }
         public string deptName { get; set; }
         public string reason { get; set; }

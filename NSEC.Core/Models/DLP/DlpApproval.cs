@@ -33,7 +33,7 @@ namespace NSEC.Core.Models.DLP
             var workflows = DlpProcess.DlpProcessInfo().ToDictionary(p => p.guid);
             var results = DbHelper.Query("SELECT r.app_guid,r.step_rank,r.processor,r.result,r.reason FROM tbl_deapp_result r JOIN tbl_deapp a ON a.guid=r.app_guid " + where, nameValues)
                 .Rows.Cast<DataRow>().ToList();
-            return DbHelper.Query("SELECT a.guid,a.uid,a.reason,a.files,a.app_time,a.state,a.process_guid,c.user_name,c.dept_name FROM tbl_deapp a LEFT JOIN tbl_computer c ON c.uid=a.uid " + where + " ORDER BY a.app_time DESC", nameValues)
+            return DbHelper.Query("SELECT a.guid,a.reason,a.files,a.app_time,a.state,a.process_guid,c.user_name,c.dept_name FROM tbl_deapp a LEFT JOIN tbl_computer c ON c.uid=a.uid " + where + " ORDER BY a.app_time DESC", nameValues)
                 .Rows.Cast<DataRow>().Select(r =>
                 {
                     var guid = DbHelper.Text(r, "guid");
@@ -42,7 +42,6 @@ namespace NSEC.Core.Models.DLP
                     return new DeAppDatas
                     {
                         guid = guid,
-                        uid = DbHelper.Text(r, "uid"),
                         uname = DbHelper.Text(r, "user_name"),
                         deptName = DbHelper.Text(r, "dept_name"),
                         reason = DbHelper.Text(r, "reason"),
