@@ -30,7 +30,7 @@ namespace NSEC.Core.Models.DLP
         static List<DeAppDatas> Load(string where, params object[] nameValues)
         {
             var names = DlpProcess.AdminNames();
-            var workflows = DlpProcess.DlpProcessInfo().ToDictionary(p => p.guid);
+            var workflows = DlpProcess.DlpProcessInfo(names).ToDictionary(p => p.guid);
             var results = DbHelper.Query("SELECT r.app_guid,r.step_rank,r.processor,r.result,r.reason FROM tbl_deapp_result r JOIN tbl_deapp a ON a.guid=r.app_guid " + where, nameValues)
                 .Rows.Cast<DataRow>().ToList();
             return DbHelper.Query("SELECT a.guid,a.reason,a.files,a.app_time,a.state,a.process_guid,c.user_name,c.dept_name FROM tbl_deapp a LEFT JOIN tbl_computer c ON c.uid=a.uid " + where + " ORDER BY a.app_time DESC", nameValues)

@@ -27,7 +27,12 @@ namespace NSEC.Core.Models.DLP
 
         public static List<DlpProcessData> DlpProcessInfo()
         {
-            var names = AdminNames();
+            return DlpProcessInfo(AdminNames());
+        }
+
+        /// <summary>The workflows, with approvers' names taken from names (id to name).</summary>
+        internal static List<DlpProcessData> DlpProcessInfo(Dictionary<string, string> names)
+        {
             var steps = DbHelper.Query("SELECT process_guid,step_rank,name,admin,person_type,person FROM tbl_dlp_process_step ORDER BY process_guid,step_rank")
                 .Rows.Cast<DataRow>().ToLookup(r => DbHelper.Text(r, "process_guid"), r =>
                 {
