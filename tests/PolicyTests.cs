@@ -172,16 +172,33 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void NewPolicyWithoutTargetsIsRefused()
+        public void NewPolicyWithoutTargetsKeepsTheDialogOpenUntilOneIsChosen()
         {
             Ui.Run(() =>
             {
                 Seed();
-                var form = Ui.Show(new DLPPolicyForm(new Hashtable(), null));
-                CheckByUser(form, Word(form));
-                Ui.Click(form, "sbOK");
-                Assert.Equal(DialogResult.None, form.DialogResult);
-                Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM tbl_policy2"));
+                var main = Ui.Show(new MainForm());
+                Ui.WhenShown<DLPPolicyForm>(f =>
+                {
+                    var closed = Ui.Closed(f);
+                    Ui.Get<TextEdit>(f, "teName").Text = "新策略";
+                    CheckByUser(f, Word(f));
+                    Ui.Click(f, "sbOK");
+                    Assert.False(closed());
+                    Assert.True(Ui.Get<Timer>(Ui.Get<NSEC.Controls.SelfLink>(f, "userLink"), "_flash").Enabled);
+
+                    Ui.WhenShown<UserPolicyForm>(u =>
+                    {
+                        Ui.Get<GridView>(u, "gvUsers").SelectRow(0);
+                        Ui.Click(u, "sbOk");
+                    });
+                    Ui.Call(f, "slSelectUser_OpenLink", null, null);
+                    Ui.Click(f, "sbOK");
+                    Assert.True(closed());
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
+                });
+                Ui.Call(main, "sbPolicyNew_Click", null, EventArgs.Empty);
+                Assert.Single(Policy("新策略"));
             });
         }
     }

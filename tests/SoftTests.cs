@@ -89,18 +89,28 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void SoftwareWithoutATypeKeepsTheDialogOpen()
+        public void SoftwareWithoutATypeKeepsTheDialogOpenUntilOneIsGiven()
         {
             Ui.Run(() =>
             {
                 Db.Reset();
-                var view = Ui.Show(new DLPSoftsView(null));
-                Ui.Get<TextEdit>(view, "teName").Text = "Word";
-                Ui.Get<TextEdit>(view, "teVersion").Text = "16.0";
-                Ui.Click(view, "sbOK");
-                Assert.Equal(DialogResult.None, view.DialogResult);
-                Assert.NotEmpty(Ui.Get<DXValidationProvider>(view, "dxvpMsg").GetError(Ui.Get<ComboBoxEdit>(view, "cbeType")));
-                Assert.Empty(DLPType.GetDesSofts());
+                var main = Ui.Show(new MainForm());
+                Ui.WhenShown<DLPSoftsView>(v =>
+                {
+                    var closed = Ui.Closed(v);
+                    Ui.Get<TextEdit>(v, "teName").Text = "Word";
+                    Ui.Get<TextEdit>(v, "teVersion").Text = "16.0";
+                    Ui.Click(v, "sbOK");
+                    Assert.False(closed());
+                    Assert.NotEmpty(Ui.Get<DXValidationProvider>(v, "dxvpMsg").GetError(Ui.Get<ComboBoxEdit>(v, "cbeType")));
+
+                    Ui.Get<ComboBoxEdit>(v, "cbeType").Text = "办公软件";
+                    Ui.Click(v, "sbOK");
+                    Assert.True(closed());
+                    Assert.Equal(DialogResult.OK, v.DialogResult);
+                });
+                Ui.Call(main, "sbSoftNew_Click", null, EventArgs.Empty);
+                Assert.Equal("办公软件", Stored().Type);
             });
         }
 
@@ -145,21 +155,31 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void SimpleRuleWithAReservedLeadingCharacterIsRefused()
+        public void SimpleRuleWithAReservedLeadingCharacterKeepsTheDialogOpenUntilCorrected()
         {
             Ui.Run(() =>
             {
                 Db.Reset();
-                var form = Ui.Show(new DLPNormlRuleForm(null));
-                Ui.Get<TextEdit>(form, "teName").Text = "记事本";
-                Ui.Get<ComboBoxEdit>(form, "cbeType").Text = "办公软件";
-                Ui.Get<TextEdit>(form, "teProcess").Text = "notepad.exe";
-                Ui.Get<MemoEdit>(form, "meKernel").Lines = new[] { "+txt" };
-                Ui.Get<MemoEdit>(form, "meApplication").Lines = new[] { "txt" };
-                Ui.AnswerMessage(DialogResult.OK);
-                Ui.Click(form, "sbSave");
-                Assert.Equal(DialogResult.None, form.DialogResult);
-                Assert.Empty(DLPType.GetDesSofts());
+                var main = Ui.Show(new MainForm());
+                Ui.WhenShown<DLPNormlRuleForm>(f =>
+                {
+                    var closed = Ui.Closed(f);
+                    Ui.Get<TextEdit>(f, "teName").Text = "记事本";
+                    Ui.Get<ComboBoxEdit>(f, "cbeType").Text = "办公软件";
+                    Ui.Get<TextEdit>(f, "teProcess").Text = "notepad.exe";
+                    Ui.Get<MemoEdit>(f, "meKernel").Lines = new[] { "+txt" };
+                    Ui.Get<MemoEdit>(f, "meApplication").Lines = new[] { "txt" };
+                    Ui.AnswerMessage(DialogResult.OK);
+                    Ui.Click(f, "sbSave");
+                    Assert.False(closed());
+
+                    Ui.Get<MemoEdit>(f, "meKernel").Lines = new[] { "txt" };
+                    Ui.Click(f, "sbSave");
+                    Assert.True(closed());
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
+                });
+                Ui.Call(main, "sbRuleNew_Click", null, EventArgs.Empty);
+                Assert.StartsWith("-txt;", Stored().Apps.Single().L1Ctrl);
             });
         }
 

@@ -134,6 +134,14 @@ namespace NSEC.OneDLP.Tests
             }
         }
 
+        /// <summary>Tells from now on whether the form has closed.</summary>
+        public static Func<bool> Closed(Form form)
+        {
+            bool closed = false;
+            form.FormClosed += (s, e) => closed = true;
+            return () => closed;
+        }
+
         public static void Click(object owner, string button)
         {
             Get<SimpleButton>(owner, button).PerformClick();

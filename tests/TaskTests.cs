@@ -78,17 +78,33 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void TaskWithoutUsersIsRefused()
+        public void TaskWithoutUsersKeepsTheDialogOpenUntilOneIsChosen()
         {
             Ui.Run(() =>
             {
                 Seed();
-                var form = Ui.Show(new DLPTasksForm(null));
-                Ui.Get<TextEdit>(form, "teName").Text = "加密任务";
-                Ui.Get<MemoEdit>(form, "meContain").Text = "doc;";
-                Ui.Click(form, "sbStart");
-                Assert.Equal(DialogResult.None, form.DialogResult);
-                Assert.Empty(DLPTasksData.GetTasks());
+                var main = Ui.Show(new MainForm());
+                Ui.WhenShown<DLPTasksForm>(t =>
+                {
+                    var closed = Ui.Closed(t);
+                    Ui.Get<TextEdit>(t, "teName").Text = "加密任务";
+                    Ui.Get<MemoEdit>(t, "meContain").Text = "doc;";
+                    Ui.Click(t, "sbStart");
+                    Assert.False(closed());
+                    Assert.True(Ui.Get<Timer>(Ui.Get<SelfLink>(t, "slSelectUser"), "_flash").Enabled);
+
+                    Ui.WhenShown<UserPolicyForm>(u =>
+                    {
+                        Pick<UserConBasic>(Ui.Get<GridView>(u, "gvUsers"), c => c.Uid == "pc-2");
+                        Ui.Click(u, "sbOk");
+                    });
+                    Ui.Call(t, "slSelectUser_OpenLink", null, null);
+                    Ui.Click(t, "sbStart");
+                    Assert.True(closed());
+                    Assert.Equal(DialogResult.OK, t.DialogResult);
+                });
+                Ui.Call(main, "sbTaskNew_Click", null, EventArgs.Empty);
+                Assert.Equal("pc-2;", DLPTasksData.GetTasks().Single().Uids);
             });
         }
     }

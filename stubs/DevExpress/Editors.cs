@@ -55,7 +55,16 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
+        /// <summary>Whether the form's code set its DialogResult since SimpleButton last cleared this.</summary>
+        internal bool ResultSet;
+
         public FormBorderEffect FormBorderEffect { get; set; }
+
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set { ResultSet = true; base.DialogResult = value; }
+        }
     }
 
     public class XtraUserControl : UserControl { }
@@ -126,6 +135,28 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public DefaultBoolean ShowFocusRectangle { get; set; }
         protected override bool ShowFocusCues { get { return ShowFocusRectangle != DefaultBoolean.False && base.ShowFocusCues; } }
+
+        /// <summary>
+        /// Mono's Button gives a modal form the button's DialogResult, which closes it at once,
+        /// before the Click handlers run, so a handler that resets it to None to keep the dialog
+        /// open comes too late. As on .NET, where the form closes only after the handlers, they
+        /// run first here and the form then gets the button's result, unless a handler set one.
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            var form = FindForm() as XtraForm;
+            var result = DialogResult;
+            if (result == DialogResult.None || form == null || !form.Modal)
+            {
+                base.OnClick(e);
+                return;
+            }
+            form.ResultSet = false;
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; }
+            if (!form.ResultSet) form.DialogResult = result;
+        }
     }
 
     public static class XtraMessageBox
