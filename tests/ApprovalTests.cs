@@ -62,9 +62,6 @@ namespace NSEC.OneDLP.Tests
                 Ui.Call(view, "gvWebMonitorResult_RowClick", grid, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0), 0));
                 Assert.Equal("文件查看", Ui.Get<BarButtonItem>(view, "bbiReplication").Caption);
 
-                Ui.Get<TileItem>(view, "tiRejected").OnItemClick();
-                Assert.Empty(Listed(grid));
-
                 Ui.Get<TileItem>(view, "tiPending").OnItemClick();
                 Ui.WhenShown<ReplicationForm>(f => { Assert.Equal("进行审批", f.Text); f.Close(); });
                 Ui.Call(view, "gvdetails_DoubleClick", grid, EventArgs.Empty);
@@ -111,6 +108,8 @@ namespace NSEC.OneDLP.Tests
                 Assert.Empty(Listed(grid));
                 Assert.Equal(0, Db.Scalar("SELECT state FROM tbl_deapp WHERE guid='r1'"));
                 Assert.Equal("含客户资料", Db.Scalar("SELECT reason FROM tbl_deapp_result WHERE app_guid='r1' AND processor='admin' AND result=0"));
+                Ui.Get<TileItem>(view, "tiRejected").OnItemClick();
+                Assert.Equal(new[] { "r1" }, Listed(grid));
             });
         }
 
@@ -146,18 +145,18 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void AlertPopsOnceForANewRequestAndItsClickBringsTheWindowForward()
+        public void AlertPopsForANewRequestWhileTheWindowIsOpenAndItsClickBringsTheWindowForward()
         {
             Ui.Run(() =>
             {
-                Seed();
+                Seed("r1");
                 GridView grid;
                 var window = (DLPApprovalForm)OpenWindow(out grid).FindForm();
                 var alert = Ui.Get<AlertPopForm>(window, "_alertPopForm");
                 Ui.Call(window, "RefreshWindowTimer", null, EventArgs.Empty);
                 Assert.False(alert.Visible);
 
-                Db.Request("r1", "pc-1", "w");
+                Db.Request("r2", "pc-1", "w");
                 Ui.Call(window, "RefreshWindowTimer", null, EventArgs.Empty);
                 Assert.True(alert.Visible);
 
@@ -165,8 +164,17 @@ namespace NSEC.OneDLP.Tests
                 Ui.Call(alert, "Alert_Click", null, EventArgs.Empty);
                 Assert.False(alert.Visible);
                 Assert.Equal(FormWindowState.Normal, window.WindowState);
-
                 Ui.Call(window, "RefreshWindowTimer", null, EventArgs.Empty);
+                Assert.False(alert.Visible);
+
+                Db.Request("r3", "pc-1", "w");
+                Ui.Call(window, "RefreshWindowTimer", null, EventArgs.Empty);
+                Assert.True(alert.Visible);
+                window.Close();
+                Assert.False(alert.Visible);
+                // The window polls once a second; closed, it polls no more, so a new request pops nothing.
+                Db.Request("r4", "pc-1", "w");
+                Ui.Wait(1500);
                 Assert.False(alert.Visible);
             });
         }

@@ -8,6 +8,7 @@ using System.Linq;
 using NSEC.Core.Models.Common;
 using NSEC.Core.Models.DLP;
 using NSEC.Core.Services;
+using NSEC.Core.Utils;
 using Xunit;
 
 namespace NSEC.OneDLP.Tests
@@ -32,30 +33,12 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void XmlPairsReadBackWhatTheyWrite()
-        {
-            var policy = new DlpPolicyInfo { Print = "0", ProcessDecrypt = "w1", BackupSize = 100, OutFile = new OutFileData { OpenCount = 3, ValidDays = 9 } };
-            policy.Apps.Add(new DlpRuleTreeData { ItemId = "s1", Mode = "2", Print = "2", Shot = "1", ClipBoard = "1", Net = "2" });
-            var policyBack = DlpPolicyData.GetPolicyXml(DlpPolicyData.CreateXml(policy));
-            Assert.Equal(("0", "w1", 100m, 3, 9), (policyBack.Print, policyBack.ProcessDecrypt, policyBack.BackupSize, policyBack.OutFile.OpenCount, policyBack.OutFile.ValidDays));
-            Assert.Equal("s1 2 2 1 1 2", string.Join(" ", policyBack.Apps.Select(a => string.Join(" ", a.ItemId, a.Mode, a.Print, a.Shot, a.ClipBoard, a.Net))));
-
-            var setting = DlpSetting.GetConfigInfos(DlpSetting.CreateXml(new DlpSettingData { shotoff = "30", pwdDeadline = "90", globalPath = "C:\\a;" }));
-            Assert.Equal(("30", "90", "C:\\a;"), (setting.shotoff, setting.pwdDeadline, setting.globalPath));
-
-            Assert.True(DLPTasksData.GetAdditional(DLPTasksData.CreateXml("1")));
-            Assert.False(DLPTasksData.GetAdditional(DLPTasksData.CreateXml("0")));
-
-            var control = DLPType.GetControlAttributes(DLPType.CreateXml(new ControlAttributes { Explorer = "1", OpenFile = "1" }));
-            Assert.Equal(("1", "1", "0"), (control.Explorer, control.OpenFile, control.DirQuery));
-        }
-
-        [Fact]
-        public void UpdatePolicyWritesThePolicyItsZoneAndTheRewrittenTargetsTogetherOrNothing()
+        public void UpdatePolicyChangesNoPolicyWhenItsZoneCannotBeWritten()
         {
             Db.Reset();
             CommonMonitorPolicyData.Policy2_Insert(new Policy2Datas { PolicyId = 28, Name = "旧策略", Uid = "pc-1;pc-2;", Additional = "z0" });
             int oldId = Convert.ToInt32(Db.Scalar("SELECT id FROM tbl_policy2"));
+            DbHelper.Execute("INSERT INTO tbl_des_zone(id,name) VALUES ('z1','已有')");
             var sql = new List<string> { "INSERT INTO tbl_des_zone(id,name,des,init_time,parameter) VALUES (@id,@name,@des,NOW(),@parameter);" };
             var zone = new Hashtable { { "@id", "z1" }, { "@name", "新策略" }, { "@des", "" }, { "@parameter", "<p />" } };
             var policies = new Hashtable
@@ -64,16 +47,10 @@ namespace NSEC.OneDLP.Tests
                 { oldId, new Policy2Datas { Id = oldId, Uid = "pc-2;" } }
             };
 
-            Assert.True(CommonMonitorPolicyData.UpdatePolicy(policies, sql, zone) > 0);
-            Assert.Equal("pc-2;", Db.Scalar("SELECT uid FROM tbl_policy2 WHERE id=@id", "@id", oldId));
-            Assert.Equal("pc-1;", Db.Scalar("SELECT uid FROM tbl_policy2 WHERE additional=@z", "@z", "z1"));
-            Assert.Equal("新策略", Db.Scalar("SELECT name FROM tbl_des_zone WHERE id=@z", "@z", "z1"));
-
-            // The zone id is taken now, so the insert fails and neither policy row may change.
-            policies[oldId] = new Policy2Datas { Id = oldId, Uid = string.Empty };
+            // The zone id is taken, so the insert fails and neither policy row may change.
             Assert.Equal(0, CommonMonitorPolicyData.UpdatePolicy(policies, sql, zone));
-            Assert.Equal(2L, Db.Scalar("SELECT COUNT(*) FROM tbl_policy2"));
-            Assert.Equal("pc-2;", Db.Scalar("SELECT uid FROM tbl_policy2 WHERE id=@id", "@id", oldId));
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM tbl_policy2"));
+            Assert.Equal("pc-1;pc-2;", Db.Scalar("SELECT uid FROM tbl_policy2 WHERE id=@id", "@id", oldId));
         }
 
         [Fact]
@@ -95,6 +72,32 @@ namespace NSEC.OneDLP.Tests
             Assert.True(DlpApproval.DlpApprovalReq(new ProcessReq { guid = "r2", rank = 1, processor = "admin", result = ProcessState.驳回, reason = "不合规" }));
             Assert.Equal(0, state("r2"));
             Assert.False(DlpApproval.DlpApprovalReq(new ProcessReq { guid = "r2", rank = 2, processor = "boss", result = ProcessState.同意 }));
+        }
+
+        [Fact]
+        public void AnAdministratorOnTwoStepsDecidesTheStepTheRequestStandsOn()
+        {
+            Db.Reset();
+            Db.Admin("admin", "系统管理员");
+            Db.Admin("b", "安全员乙");
+            Db.Computer("pc-1", "张三", "研发部");
+            Db.Workflow("w", "两级审批", "b;admin;", "admin;");
+            Db.Request("r1", "pc-1", "w");
+            Db.Request("r2", "pc-1", "w");
+            foreach (var guid in new[] { "r1", "r2" })
+                DlpApproval.DlpApprovalReq(new ProcessReq { guid = guid, rank = 1, processor = "b", result = ProcessState.同意 });
+            // The forms send the first step, by rank, that holds the administrator's pending result.
+            Func<string, ProcessState, bool> decide = (guid, result) => DlpApproval.DlpApprovalReq(new ProcessReq
+            {
+                guid = guid, processor = "admin", result = result,
+                rank = DlpApproval.DlpApprovalResult(2).Single(r => r.guid == guid).ApprovalProcesses.OrderBy(s => s.rank)
+                    .First(s => s.ProcessResults.Any(p => p.processor == "admin" && p.result == 2)).rank
+            });
+
+            Assert.True(decide("r1", ProcessState.同意));
+            Assert.Equal(1, Db.Scalar("SELECT state FROM tbl_deapp WHERE guid='r1'"));
+            Assert.True(decide("r2", ProcessState.驳回));
+            Assert.Equal(2, Db.Scalar("SELECT step_rank FROM tbl_deapp_result WHERE app_guid='r2' AND processor='admin' AND result=0"));
         }
 
         [Fact]

@@ -59,7 +59,7 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void WorkflowsAreAddedWithOrderedStepsEditedAndDeleted()
+        public void WorkflowsAreAddedWithOrderedStepsAndEdited()
         {
             Ui.Run(() =>
             {
@@ -107,10 +107,6 @@ namespace NSEC.OneDLP.Tests
                 Ui.Get<GridView>(view, "gvDetails").FocusedRowHandle = 0;
                 Ui.Call(view, "gvDetails_DoubleClick", null, EventArgs.Empty);
                 Assert.Equal("总经理,部门", string.Join(",", DlpProcess.DlpProcessInfo().Single().process.Select(s => s.name)));
-
-                Ui.Click(view, "sbDelete");
-                Assert.Empty(DlpProcess.DlpProcessInfo());
-                Assert.Equal(0, Ui.Get<GridView>(view, "gvDetails").DataRowCount);
             });
         }
     }

@@ -29,7 +29,7 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void SoftwareIsCreatedWithItsRulesAndSuffixesAndEditedUnlessReadOnly()
+        public void SoftwareIsCreatedWithItsRulesAndSuffixesAndEdited()
         {
             Ui.Run(() =>
             {
@@ -80,11 +80,6 @@ namespace NSEC.OneDLP.Tests
                 Ui.Get<GridView>(main, "gvSoft").FocusedRowHandle = 0;
                 Ui.Call(main, "sbSoftEdit_Click", null, EventArgs.Empty);
                 Assert.Equal("word.exe", Stored().Apps.Single().Process);
-
-                DbHelper.Execute("UPDATE tbl_des_soft SET permission=@p", "@p", (int)RulePermission.ReadOnly);
-                var view = Ui.Show(new DLPSoftsView(Stored()));
-                Assert.True(Ui.Get<TextEdit>(view, "teName").ReadOnly);
-                Assert.False(Ui.Get<SimpleButton>(view, "sbAdd").Visible || Ui.Get<SimpleButton>(view, "sbDelete").Visible || Ui.Get<SimpleButton>(view, "sbSuffix").Visible);
             });
         }
 
@@ -184,7 +179,7 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
-        public void RulesAreImportedFromAFileWithCurrentVersionsAndFromTheUpdateSource()
+        public void RulesAreImportedFromAFileWithCurrentVersionsAndFromTheUpdateSourceReadOnly()
         {
             Ui.Run(() =>
             {
@@ -202,7 +197,8 @@ namespace NSEC.OneDLP.Tests
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("s1:1.0 s2:2.0", string.Join(" ", DLPType.GetDesSofts().OrderBy(s => s.Guid).Select(s => s.Guid + ":" + s.Version)));
 
-                File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rules-update.xml"), XmlHelper.Serialize(rules));
+                rules.ForEach(r => r.Permission = RulePermission.ReadOnly);
+                File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-rules-update.xml"), XmlHelper.Serialize(rules));
                 var main = Ui.Show(new MainForm());
                 Ui.WhenShown<DLPImportRuleForm>(f =>
                 {
@@ -214,6 +210,16 @@ namespace NSEC.OneDLP.Tests
                 Ui.Call(main, "sbImportUpdate_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "2.0", "2.0" }, DLPType.GetDesSofts().Select(s => s.Version));
                 Assert.Equal(2, Ui.Get<GridView>(main, "gvSoft").DataRowCount);
+
+                Ui.WhenShown<DLPSoftsView>(v =>
+                {
+                    Assert.True(Ui.Get<TextEdit>(v, "teName").ReadOnly);
+                    Assert.False(Ui.Get<SimpleButton>(v, "sbAdd").Visible || Ui.Get<SimpleButton>(v, "sbDelete").Visible || Ui.Get<SimpleButton>(v, "sbSuffix").Visible);
+                    Ui.Click(v, "sbOK");
+                });
+                Ui.Get<GridView>(main, "gvSoft").FocusedRowHandle = 0;
+                Ui.Call(main, "sbSoftEdit_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { RulePermission.ReadOnly, RulePermission.ReadOnly }, DLPType.GetDesSofts().Select(s => s.Permission).ToArray());
             });
         }
     }

@@ -98,6 +98,17 @@ namespace NSEC.OneDLP.Tests
             WhenShown<Form>(f => f.DialogResult = answer, f => f.GetType().Assembly == typeof(Form).Assembly);
         }
 
+        /// <summary>Handles the messages that come in during the given time, the timers' among them.</summary>
+        public static void Wait(int milliseconds)
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         public static T Show<T>(T form) where T : Form
         {
             form.Show();
@@ -205,8 +216,6 @@ namespace NSEC.OneDLP.Tests
         {
             Trace.Listeners.Add(new Pushes());
         }
-
-        public static void Listen() { }
 
         public override void Write(string message) { }
 

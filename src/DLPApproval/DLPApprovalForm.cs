@@ -47,6 +47,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
                 var refreshTimer = new Timer { Interval = 1000 };
                 refreshTimer.Tick += RefreshWindowTimer;
                 refreshTimer.Start();
+                FormClosed += (s, args) => { refreshTimer.Dispose(); _alertPopForm.Dispose(); };
             }
         }
 

@@ -85,6 +85,8 @@ namespace NSEC.OneDLP.Views.DLPSetting
                 person_type = rgPersonType.SelectedIndex,
                 person = Convert.ToInt32(sePerson.Value)
             };
+            // The caller copies an edited step's name, approvers and count onto it, but not the approvers' names its grid shows.
+            if (_data != null) _data.admin_name = step.admin_name;
             if (NewProcessEvent != null) NewProcessEvent(step);
         }
 

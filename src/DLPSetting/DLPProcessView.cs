@@ -12,7 +12,7 @@ using NSEC.Core.Util;
 namespace NSEC.OneDLP.Views.DLPSetting
 {
     /// <summary>
-    /// The approval workflows. On the settings tab they are added, edited (double-click) and deleted;
+    /// The approval workflows. On the settings tab they are added and edited (double-click);
     /// after SetMode the view is a chooser with one workflow marked, and each choice raises AfterCheckEvent.
     /// </summary>
     public class DLPProcessView : BaseModule
@@ -23,7 +23,6 @@ namespace NSEC.OneDLP.Views.DLPSetting
         private IContainer components;
         private LabelControl lcTitle;
         private SimpleButton sbAdd;
-        private SimpleButton sbDelete;
         private DevExpress.XtraGrid.GridControl gcDetails;
         private GridView gvDetails;
         private DevExpress.XtraGrid.Columns.GridColumn gcName;
@@ -39,7 +38,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
         public void SetMode(string guid)
         {
             _markedGuid = guid ?? string.Empty;
-            sbAdd.Visible = sbDelete.Visible = false;
+            sbAdd.Visible = false;
             gvDetails.OptionsSelection.MultiSelect = true;
             gvDetails.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CheckBoxRowSelect;
         }
@@ -52,7 +51,6 @@ namespace NSEC.OneDLP.Views.DLPSetting
         private void InitView()
         {
             gcDetails.DataSource = DlpProcess.DlpProcessInfo();
-            sbDelete.Enabled = gvDetails.DataRowCount > 0;
             if (_markedGuid == null) return;
             for (int i = 0; i < gvDetails.DataRowCount; i++)
             {
@@ -107,14 +105,6 @@ namespace NSEC.OneDLP.Views.DLPSetting
             if (data != null && _markedGuid == null) EditProcess(data);
         }
 
-        private void sbDelete_Click(object sender, EventArgs e)
-        {
-            var data = gvDetails.GetFocusedRow() as DlpProcessData;
-            if (data == null) return;
-            DlpProcess.DlpProcess_Delete(data.guid);
-            InitView();
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -129,7 +119,6 @@ namespace NSEC.OneDLP.Views.DLPSetting
             components = new Container();
             lcTitle = new LabelControl();
             sbAdd = new SimpleButton();
-            sbDelete = new SimpleButton();
             gcDetails = new DevExpress.XtraGrid.GridControl();
             gvDetails = new GridView();
             gcName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -147,20 +136,10 @@ namespace NSEC.OneDLP.Views.DLPSetting
             sbAdd.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
             sbAdd.Image = Properties.Resources.add;
             sbAdd.ImageLocation = ImageLocation.MiddleCenter;
-            sbAdd.Location = new Point(487, 0);
+            sbAdd.Location = new Point(513, 0);
             sbAdd.Name = "sbAdd";
             sbAdd.Size = new Size(20, 20);
             sbAdd.Click += new EventHandler(sbAdd_Click);
-            // sbDelete
-            sbDelete.AllowFocus = false;
-            sbDelete.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            sbDelete.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
-            sbDelete.Image = Properties.Resources.remove;
-            sbDelete.ImageLocation = ImageLocation.MiddleCenter;
-            sbDelete.Location = new Point(513, 0);
-            sbDelete.Name = "sbDelete";
-            sbDelete.Size = new Size(20, 20);
-            sbDelete.Click += new EventHandler(sbDelete_Click);
             // gcDetails
             gcDetails.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gcDetails.Location = new Point(0, 26);
@@ -187,7 +166,6 @@ namespace NSEC.OneDLP.Views.DLPSetting
             // DLPProcessView
             AutoScaleMode = AutoScaleMode.None;
             Controls.Add(gcDetails);
-            Controls.Add(sbDelete);
             Controls.Add(sbAdd);
             Controls.Add(lcTitle);
             Name = "DLPProcessView";

@@ -58,7 +58,7 @@ namespace NSEC.OneDLP.Views.Others
             Name = "Wait1Form";
             ShowIcon = false;
             ShowInTaskbar = false;
-            Text = "Wait1Form";
+            Text = string.Empty;
             ResumeLayout(false);
         }
     }

@@ -77,14 +77,18 @@ namespace NSEC.Core.Models.DLP
                 .Select(r => new SoftRuleData { Guid = DbHelper.Text(r, "guid"), Version = DbHelper.Text(r, "version") }).ToList();
         }
 
-        /// <summary>Writes the entries and their process rules, replacing stored ones with the same guid; returns the entries written.</summary>
+        /// <summary>
+        /// Writes the entries and their process rules, replacing stored ones with the same guid; a stored
+        /// entry that is read-only stays so, as saving an entry from its dialog hands on no permission.
+        /// Returns the entries written.
+        /// </summary>
         public static int InsertSoftsRule(List<SoftRuleData> softs)
         {
             return DbHelper.InTransaction(run =>
             {
                 foreach (var soft in softs)
                 {
-                    run("REPLACE INTO tbl_des_soft(guid,name,type,des,icon16,official,version,permission,crypt_suffix) VALUES (@guid,@name,@type,@des,@icon16,@official,@version,@permission,@crypt_suffix)",
+                    run("INSERT INTO tbl_des_soft(guid,name,type,des,icon16,official,version,permission,crypt_suffix) VALUES (@guid,@name,@type,@des,@icon16,@official,@version,@permission,@crypt_suffix) ON DUPLICATE KEY UPDATE name=@name,type=@type,des=@des,icon16=@icon16,official=@official,version=@version,crypt_suffix=@crypt_suffix,permission=GREATEST(permission,@permission)",
                         DbHelper.Parameters("@guid", soft.Guid, "@name", soft.Name, "@type", soft.Type, "@des", soft.Des, "@icon16", soft.Icon16, "@official", soft.Official,
                             "@version", soft.Version, "@permission", (int)soft.Permission, "@crypt_suffix", string.Join(";", soft.CryptSuffix ?? new List<string>())));
                     foreach (var app in soft.Apps)

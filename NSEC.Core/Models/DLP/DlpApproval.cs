@@ -14,6 +14,8 @@ namespace NSEC.Core.Models.DLP
     public static class DlpApproval
     {
         const int Pending = 2;
+        /// <summary>The result of an approver who did not act on a step that others agreed.</summary>
+        const int NotNeeded = -1;
 
         public static string StateText(int result)
         {
@@ -33,7 +35,7 @@ namespace NSEC.Core.Models.DLP
             var workflows = DlpProcess.DlpProcessInfo(names).ToDictionary(p => p.guid);
             var results = DbHelper.Query("SELECT r.app_guid,r.step_rank,r.processor,r.result,r.reason FROM tbl_deapp_result r JOIN tbl_deapp a ON a.guid=r.app_guid " + where, nameValues)
                 .Rows.Cast<DataRow>().ToList();
-            return DbHelper.Query("SELECT a.guid,a.reason,a.files,a.app_time,a.state,a.process_guid,c.user_name,c.dept_name FROM tbl_deapp a LEFT JOIN tbl_computer c ON c.uid=a.uid " + where + " ORDER BY a.app_time DESC", nameValues)
+            var requests = DbHelper.Query("SELECT a.guid,a.reason,a.files,a.app_time,a.state,a.process_guid,c.user_name,c.dept_name FROM tbl_deapp a LEFT JOIN tbl_computer c ON c.uid=a.uid " + where + " ORDER BY a.app_time DESC", nameValues)
                 .Rows.Cast<DataRow>().Select(r =>
                 {
                     var guid = DbHelper.Text(r, "guid");
@@ -71,6 +73,10 @@ namespace NSEC.Core.Models.DLP
                         }).ToList()
                     };
                 }).ToList();
+            // Once a step is agreed, its approvers who did not act have nothing pending on it.
+            foreach (var step in requests.SelectMany(a => a.ApprovalProcesses).Where(Agreed))
+                step.ProcessResults.Where(p => p.result == Pending).ToList().ForEach(p => p.result = NotNeeded);
+            return requests;
         }
 
         /// <summary>

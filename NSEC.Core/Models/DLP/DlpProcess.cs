@@ -92,14 +92,5 @@ namespace NSEC.Core.Models.DLP
                 run("UPDATE tbl_dlp_process SET name=@name,file_count=@file_count,file_count_start=@file_count_start,file_count_end=@file_count_end,file_size=@file_size,file_size_start=@file_size_start,file_size_end=@file_size_end,dirs=@dirs WHERE guid=@guid",
                     Values(process)) + WriteSteps(run, process));
         }
-
-        public static int DlpProcess_Delete(string guid)
-        {
-            return DbHelper.InTransaction(run =>
-            {
-                run("DELETE FROM tbl_dlp_process_step WHERE process_guid=@guid", DbHelper.Parameters("@guid", guid));
-                return run("DELETE FROM tbl_dlp_process WHERE guid=@guid", DbHelper.Parameters("@guid", guid));
-            });
-        }
     }
 }

@@ -53,7 +53,7 @@ namespace NSEC.Core.Models.DLP
         }
     }
 
-    /// <summary>An approver's result on a step of a request: 2 pending, 1 agreed, 0 rejected.</summary>
+    /// <summary>An approver's result on a step of a request: 2 pending, 1 agreed, 0 rejected, -1 not needed (others agreed the step).</summary>
     public class ProcessResult
     {
         public string stepName { get; set; }
