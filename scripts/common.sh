@@ -24,7 +24,7 @@ start_display() {
   # A second Xvfb on :99 exits at once when one runs; a stale lock of an ended one is replaced.
   (Xvfb :99 -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 &)
   for _ in $(seq 20); do
-    kill -0 "$(tr -d ' \n' < /tmp/.X99-lock 2>/dev/null)" 2>/dev/null && [ -e /tmp/.X11-unix/X99 ] && break
+    kill -0 "$(tr -d ' \n' 2>/dev/null < /tmp/.X99-lock)" 2>/dev/null && [ -e /tmp/.X11-unix/X99 ] && break
     sleep 0.5
   done
 }
