@@ -58,7 +58,7 @@ namespace NSEC.OneDLP.Views
             {
                 lcProcess.Text = "选择流程";
                 lcPrint.Text = @"* 允许所有授权软件使用打印机。";
-                lcShot.Text = @"* 禁止所有授权软件使用截屏功能。";
+                lcShot.Text = @"* 允许所有授权软件使用截屏功能。";
                 lcClipboard.Text = @"* 允许所有授权软件使用复制功能。";
                 lcNet.Text = @"* 允许所有授权软件访问网络。";
                 tlcPrint.Visible = tlcShot.Visible = tlcClipBoard.Visible = tlcNet.Visible = false;
@@ -389,6 +389,7 @@ namespace NSEC.OneDLP.Views
             }
             var frm = new NSEC.Controls.Views.UserPolicyForm(ref _userConBasic, ids,UserType.PC);
             frm.ShowDialog();
+            frm.Dispose();
             if (_userConBasic.Count > 0)
             {
                 // Selecting at least as many users as there are DES computers counts as all users.
@@ -1497,7 +1498,7 @@ namespace NSEC.OneDLP.Views
             this.lcShot.Name = "lcShot";
             this.lcShot.Size = new System.Drawing.Size(189, 17);
             this.lcShot.TabIndex = 82;
-            this.lcShot.Text = "* 禁止所有授权软件使用截屏功能。";
+            this.lcShot.Text = "* 允许所有授权软件使用截屏功能。";
             // 
             // lcPrint
             // 

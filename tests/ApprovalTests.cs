@@ -176,6 +176,15 @@ namespace NSEC.OneDLP.Tests
                 Db.Request("r4", "pc-1", "w");
                 Ui.Wait(1500);
                 Assert.False(alert.Visible);
+
+                // With two windows open, the one left open is the one an alert brings forward.
+                var first = Ui.Show(new DLPApprovalForm(DLPArrovalStartPosition.CenterParent));
+                var second = Ui.Show(new DLPApprovalForm(DLPArrovalStartPosition.CenterParent));
+                first.Close();
+                Assert.Same(second, DLPApprovalForm.FormDeapp);
+                Ui.Show(new DLPApprovalForm(DLPArrovalStartPosition.CenterParent)).Close();
+                Ui.Call(second, "AlertClickEvent");
+                Assert.Same(second, DLPApprovalForm.FormDeapp);
             });
         }
     }

@@ -163,6 +163,7 @@ namespace NSEC.OneDLP.Tests
                 Ui.WhenShown<DLPProcessSelectForm>(s =>
                 {
                     var workflows = Ui.Get<GridView>(Ui.Get<DLPProcessView>(s, "dlpProcessView1"), "gvDetails");
+                    Assert.False(Ui.Get<SimpleButton>(s, "sbOk").Enabled);
                     workflows.SelectRow(Enumerable.Range(0, workflows.DataRowCount).Single(i => ((DlpProcessData)workflows.GetRow(i)).guid == "w2"));
                     Ui.Click(s, "sbOk");
                 });

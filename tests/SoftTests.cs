@@ -72,6 +72,15 @@ namespace NSEC.OneDLP.Tests
                 Ui.WhenShown<DLPSoftsView>(v =>
                 {
                     Ui.Get<GridView>(v, "gvDetails").FocusedRowHandle = 0;
+                    Ui.WhenShown<DLPSeniorRuleForm>(r =>
+                    {
+                        Assert.Equal("winword.exe", Ui.Get<TextEdit>(r, "teProcess").Text);
+                        Ui.Get<RadioGroup>(r, "rgType").SelectedIndex = 1;
+                        Ui.Click(r, "sbSave");
+                        Assert.True(r.Visible && Ui.Get<Timer>(Ui.Get<NSEC.Controls.SelfLink>(r, "hleType"), "_flash").Enabled);
+                        r.Close();
+                    });
+                    Ui.Call(v, "gvDetails_DoubleClick", null, EventArgs.Empty);
                     Ui.Click(v, "sbDelete");
                     Ui.WhenShown<DLPSeniorRuleForm>(r => FillSenior(r, "word.exe"));
                     Ui.Click(v, "sbAdd");
@@ -175,6 +184,16 @@ namespace NSEC.OneDLP.Tests
                 });
                 Ui.Call(main, "sbRuleNew_Click", null, EventArgs.Empty);
                 Assert.StartsWith("-txt;", Stored().Apps.Single().L1Ctrl);
+
+                Ui.WhenShown<DLPNormlRuleForm>(f =>
+                {
+                    Ui.Get<RadioGroup>(f, "rgType").SelectedIndex = 1;
+                    Ui.Click(f, "sbSave");
+                    Assert.True(f.Visible && Ui.Get<Timer>(Ui.Get<NSEC.Controls.SelfLink>(f, "hleType"), "_flash").Enabled);
+                    f.Close();
+                });
+                Ui.Get<GridView>(main, "gvSoft").FocusedRowHandle = 0;
+                Ui.Call(main, "sbRuleEdit_Click", null, EventArgs.Empty);
             });
         }
 

@@ -78,6 +78,21 @@ namespace NSEC.OneDLP.Tests
         }
 
         [Fact]
+        public void FileTypePickerHandsBackTheTypesOfThisChoiceOnly()
+        {
+            Ui.Run(() =>
+            {
+                Seed();
+                var guids = new List<string>();
+                var types = new List<string> { "dwg;" };
+                var picker = Ui.Show(new DLPBackupRuleForm(ref guids, ref types));
+                Pick<SoftRuleData>(Ui.Get<GridView>(picker, "gvDetails"), s => s.Name == "Word");
+                Ui.Click(picker, "sbImport");
+                Assert.Equal(new[] { "s1", "doc;docx;" }, guids.Concat(types));
+            });
+        }
+
+        [Fact]
         public void TaskWithoutUsersKeepsTheDialogOpenUntilOneIsChosen()
         {
             Ui.Run(() =>

@@ -4,6 +4,7 @@ using NSEC.Core.Util;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using FormClosedEventArgs = System.Windows.Forms.FormClosedEventArgs;
@@ -16,8 +17,8 @@ namespace NSEC.OneDLP.Views.DLPApproval
     {
         private readonly AlertPopForm _alertPopForm = new AlertPopForm();
         /// <summary>
-        /// Points at the open approval window and is cleared on close; a newer instance replaces
-        /// it.
+        /// Points at the open approval window; a newer instance replaces it, and on close it passes
+        /// to another open one, or is cleared.
         /// </summary>
         public static Form FormDeapp;
         private IContainer components;
@@ -69,7 +70,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
 
         private void DLPApprovalForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            FormDeapp = null;
+            FormDeapp = FormDeapp == this ? Application.OpenForms.OfType<DLPApprovalForm>().LastOrDefault(f => f != this) : FormDeapp;
         }
 
         protected override void Dispose(bool disposing)

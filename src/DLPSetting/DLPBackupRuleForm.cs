@@ -73,6 +73,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             // entries.
             var rules = gvDetails.GetSelectedRows().Where(s => s >= 0).ToArray().Select(i => gvDetails.GetRow(i) as SoftRuleData).ToList();
             _guids.Clear();
+            _types.Clear();
             foreach (var rule in rules)
             {
                 _guids.Add(rule.Guid);

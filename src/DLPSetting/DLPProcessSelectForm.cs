@@ -78,6 +78,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             sbOk.Appearance.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             sbOk.Appearance.Options.UseFont = true;
             sbOk.DialogResult = DialogResult.OK;
+            sbOk.Enabled = false;
             sbOk.Location = new Point(466, 12);
             sbOk.Name = "sbOk";
             sbOk.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;

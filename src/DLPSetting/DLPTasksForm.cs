@@ -128,6 +128,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
         {
             UserPolicyForm userForm = new UserPolicyForm(ref _userConBasic, new List<string>(), UserType.TerminalUser);
             userForm.ShowDialog();
+            userForm.Dispose();
             if (_userConBasic.Count > 0)
             {
                 // Selecting as many users as there are computers is shown as "所有用户", which makes

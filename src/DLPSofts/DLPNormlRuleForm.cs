@@ -166,7 +166,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 {
                     // This undoes the "-" prefix written on save. For example, "-doc;-xls;+*;"
                     // splits to ["-doc","-xls","+*",""] and becomes ["doc","xls","+*",""].
-                    kernelKey[i] = kernelKey[i].Replace("-", "");
+                    kernelKey[i] = kernelKey[i].TrimStart('-');
                 }
                 // The "+*" catch-all entry is appended on every save. Removing it here keeps it
                 // out of the editor and stops it being stored twice.
@@ -175,7 +175,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 for (int i = 0; i < applicationKey.Count; i++)
                 {
                     // This undoes the "!" prefix written on save.
-                    applicationKey[i] = applicationKey[i].Replace("!", "");
+                    applicationKey[i] = applicationKey[i].TrimStart('!');
                 }
                 // The "@*" catch-all entry is appended on every save, so it is hidden here.
                 applicationKey.Remove("@*");
@@ -209,10 +209,10 @@ namespace NSEC.OneDLP.Views.DLPSofts
             rule.ErrorText = "特征类型不能为空！";
             dxvpMsg.SetValidationRule(cbeType, rule);
 
-            rule.ErrorText = "特征名称不能为空！";
+            rule = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule { ConditionOperator = rule.ConditionOperator, ErrorType = rule.ErrorType, ErrorText = "特征名称不能为空！" };
             dxvpMsg.SetValidationRule(teName, rule);
 
-            rule.ErrorText = "进程名不能为空！";
+            rule = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule { ConditionOperator = rule.ConditionOperator, ErrorType = rule.ErrorType, ErrorText = "进程名不能为空！" };
             dxvpMsg.SetValidationRule(teProcess, rule);
         }
 
@@ -331,7 +331,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 return false;
             }
 
-            if (string.IsNullOrEmpty(teProcess.Text))
+            if (string.IsNullOrWhiteSpace(teProcess.Text))
             {
                 teProcess.Focus();
                 dxvpMsg.Validate();
@@ -339,7 +339,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             }
             // Mode 1 needs at least one hash. The user is sent to the link instead of a message
             // box.
-            if (rgType.SelectedIndex == 1 && _sha256.Count <= 0)
+            if (rgType.SelectedIndex == 1 && _sha256.Count(s => !string.IsNullOrEmpty(s)) <= 0)
             {
                 hleType.LinkTick();
                 return false;

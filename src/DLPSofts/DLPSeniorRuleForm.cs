@@ -207,7 +207,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
         /// </summary>
         private bool CheckValidationRule()
         {
-            if (string.IsNullOrEmpty(teProcess.Text))
+            if (string.IsNullOrWhiteSpace(teProcess.Text))
             {
                 teProcess.Focus();
                 dxvpMsg.Validate();
@@ -216,7 +216,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
 
             if (rgType.SelectedIndex == 1)
             {
-                if (_sha256.Count <= 0)
+                if (_sha256.Count(s => !string.IsNullOrEmpty(s)) <= 0)
                 {
                     hleType.LinkTick();
                     return false;

@@ -119,10 +119,10 @@ namespace NSEC.OneDLP.Views.DLPSofts
             };
             dxvpMsg.SetValidationRule(cbeType, ruleRequired);
 
-            ruleRequired.ErrorText = "特征名称不能为空！";
+            ruleRequired = new ConditionValidationRule { ConditionOperator = ruleRequired.ConditionOperator, ErrorType = ruleRequired.ErrorType, ErrorText = "特征名称不能为空！" };
             dxvpMsg.SetValidationRule(teName, ruleRequired);
 
-            ruleRequired.ErrorText = "版本号不能为空！";
+            ruleRequired = new ConditionValidationRule { ConditionOperator = ruleRequired.ConditionOperator, ErrorType = ruleRequired.ErrorType, ErrorText = "版本号不能为空！" };
             dxvpMsg.SetValidationRule(teVersion, ruleRequired);
         }
 
