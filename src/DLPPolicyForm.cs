@@ -218,7 +218,7 @@ namespace NSEC.OneDLP.Views
         /// Types 1 and 2 are group nodes. Their leaves are reset by their own checked state; type 3
         /// is an application leaf.
         /// </summary>
-        private void tlSoftBan_AfterCheckNode(object sender, DevExpress.XtraTreeList.NodeEventArgs e)
+        private void tlType_AfterCheckNode(object sender, DevExpress.XtraTreeList.NodeEventArgs e)
         {
             switch (Convert.ToInt32(e.Node.GetValue("Type")))
             {
@@ -1686,7 +1686,7 @@ namespace NSEC.OneDLP.Views
             this.tlType.SelectImageList = this.icIcon;
             this.tlType.Size = new System.Drawing.Size(798, 419);
             this.tlType.TabIndex = 1;
-            this.tlType.AfterCheckNode += new DevExpress.XtraTreeList.NodeEventHandler(this.tlSoftBan_AfterCheckNode);
+            this.tlType.AfterCheckNode += new DevExpress.XtraTreeList.NodeEventHandler(this.tlType_AfterCheckNode);
             this.tlType.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.tlType_ShowingEditor);
             // 
             // tlcName

@@ -54,12 +54,12 @@ namespace NSEC.OneDLP.Tests
                 Ui.Call(view, "gvdetails_RowCellStyle", grid, style);
                 Assert.Equal(Color.Orange, style.Appearance.ForeColor);
 
-                Ui.Call(view, "gvWebMonitorResult_RowClick", grid, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0), 0));
+                Ui.Call(view, "gvdetails_RowClick", grid, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0), 0));
                 Assert.Equal("进行审批", Ui.Get<BarButtonItem>(view, "bbiReplication").Caption);
 
                 Ui.Get<TileItem>(view, "tiApproval").OnItemClick();
                 Assert.Equal(new[] { "r2" }, Listed(grid));
-                Ui.Call(view, "gvWebMonitorResult_RowClick", grid, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0), 0));
+                Ui.Call(view, "gvdetails_RowClick", grid, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0), 0));
                 Assert.Equal("文件查看", Ui.Get<BarButtonItem>(view, "bbiReplication").Caption);
 
                 Ui.Get<TileItem>(view, "tiPending").OnItemClick();

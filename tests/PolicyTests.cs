@@ -49,7 +49,7 @@ namespace NSEC.OneDLP.Tests
         static void CheckByUser(DLPPolicyForm form, TreeListNode node)
         {
             node.Checked = true;
-            Ui.Call(form, "tlSoftBan_AfterCheckNode", Ui.Get<TreeList>(form, "tlType"), new NodeEventArgs(node));
+            Ui.Call(form, "tlType_AfterCheckNode", Ui.Get<TreeList>(form, "tlType"), new NodeEventArgs(node));
         }
 
         static void ClickApplyDecrypt(DLPPolicyForm form)

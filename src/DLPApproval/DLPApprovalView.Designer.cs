@@ -120,7 +120,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
             this.gvdetails.OptionsView.ShowIndicator = false;
             this.gvdetails.OptionsView.ShowVerticalLines = DevExpress.Utils.DefaultBoolean.False;
             this.gvdetails.RowHeight = 40;
-            this.gvdetails.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gvWebMonitorResult_RowClick);
+            this.gvdetails.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gvdetails_RowClick);
             this.gvdetails.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvdetails_RowCellStyle);
             this.gvdetails.DoubleClick += new System.EventHandler(this.gvdetails_DoubleClick);
             // 

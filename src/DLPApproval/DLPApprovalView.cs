@@ -100,7 +100,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void gvWebMonitorResult_RowClick(object sender, RowClickEventArgs e)
+        private void gvdetails_RowClick(object sender, RowClickEventArgs e)
         {
             // Only a right-click on a data row opens the menu; negative handles are not data rows.
             if (e.Button != MouseButtons.Right || e.RowHandle < 0) return;

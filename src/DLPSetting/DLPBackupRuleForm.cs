@@ -67,7 +67,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             sbImport.Enabled = gvDetails.SelectedRowsCount > 0;
         }
 
-        private void sbExport_Click(object sender, EventArgs e)
+        private void sbImport_Click(object sender, EventArgs e)
         {
             // Group rows have checkboxes too but negative handles; dropping them keeps only real
             // entries.
@@ -132,7 +132,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             sbImport.Size = new Size(79, 26);
             sbImport.TabIndex = 3;
             sbImport.Text = "确定";
-            sbImport.Click += new EventHandler(sbExport_Click);
+            sbImport.Click += new EventHandler(sbImport_Click);
             // panelControl1
             panelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             panelControl1.Controls.Add(labelControl1);

@@ -194,7 +194,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
         }
 
 
-        private void sbOk_Click(object sender, EventArgs e)
+        private void sbStart_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(teName.Text))
             {
@@ -354,7 +354,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             this.sbStart.Size = new System.Drawing.Size(79, 26);
             this.sbStart.TabIndex = 2;
             this.sbStart.Text = "开 始";
-            this.sbStart.Click += new System.EventHandler(this.sbOk_Click);
+            this.sbStart.Click += new System.EventHandler(this.sbStart_Click);
             // 
             // teName
             // 

@@ -26,7 +26,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             _item = item;
         }
 
-        private void IpWhiteListForm_Load(object sender, EventArgs e)
+        private void GlobalPathForm_Load(object sender, EventArgs e)
         {
             // Empty entries are dropped, so the trailing ';' and saved blank lines never reopen as
             // empty lines.
@@ -144,7 +144,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "全局路径设置";
-            this.Load += new EventHandler(this.IpWhiteListForm_Load);
+            this.Load += new EventHandler(this.GlobalPathForm_Load);
             ((ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             ((ISupportInitialize)(this.mePath.Properties)).EndInit();

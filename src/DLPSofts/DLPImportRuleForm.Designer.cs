@@ -59,7 +59,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             this.sbImport.Size = new System.Drawing.Size(79, 26);
             this.sbImport.TabIndex = 3;
             this.sbImport.Text = "导 入";
-            this.sbImport.Click += new System.EventHandler(this.sbExport_Click);
+            this.sbImport.Click += new System.EventHandler(this.sbImport_Click);
             // 
             // panelControl1
             // 

@@ -60,7 +60,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             sbImport.Enabled = gvDetails.SelectedRowsCount > 0;
         }
 
-        void sbExport_Click(object sender, EventArgs e)
+        void sbImport_Click(object sender, EventArgs e)
         {
             var indexs = gvDetails.GetSelectedRows();
             // Group rows have negative handles and can be ticked through their checkbox, so only
