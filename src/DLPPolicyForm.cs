@@ -301,8 +301,7 @@ namespace NSEC.OneDLP.Views
             }
         }
         /// <summary>
-        /// Sets each ancestor from its children, up to the root. isAllSiblingsSameCheckState is
-        /// true when some sibling differs, despite its name. Any mismatch gives Indeterminate;
+        /// Sets each ancestor from its children, up to the root. Any mismatch gives Indeterminate;
         /// otherwise the parent takes the given state. An Indeterminate parent then makes every
         /// higher ancestor Indeterminate too.
         /// </summary>
@@ -310,7 +309,7 @@ namespace NSEC.OneDLP.Views
         {
             if (node.ParentNode != null)
             {
-                bool isAllSiblingsSameCheckState = false;
+                bool anySiblingDiffers = false;
  
                 //遍历所有的兄弟节点
                 for (int i = 0; i < node.ParentNode.Nodes.Count; i++)
@@ -318,12 +317,12 @@ namespace NSEC.OneDLP.Views
                     CheckState state = node.ParentNode.Nodes[i].CheckState;
                     if (!check.Equals(state))
                     {
-                        isAllSiblingsSameCheckState = !isAllSiblingsSameCheckState;
+                        anySiblingDiffers = true;
                         break;
                     }
                 }
                 //父节点的状态根据子节点的状态设定
-                node.ParentNode.CheckState = isAllSiblingsSameCheckState ? CheckState.Indeterminate : check;
+                node.ParentNode.CheckState = anySiblingDiffers ? CheckState.Indeterminate : check;
  
                 //递归继续设定上一层次的父节点状态
                 SetCheckedParentNodes(node.ParentNode, check);

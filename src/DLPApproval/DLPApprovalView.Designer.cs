@@ -51,7 +51,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.times = new NSEC.Controls.FlatButton();
+            this.tcState = new NSEC.Controls.FlatButton();
             this.tileGroup1 = new DevExpress.XtraEditors.TileGroup();
             this.tiPending = new DevExpress.XtraEditors.TileItem();
             this.tiApproval = new DevExpress.XtraEditors.TileItem();
@@ -291,42 +291,42 @@ namespace NSEC.OneDLP.Views.DLPApproval
             this.barDockControlRight.Location = new System.Drawing.Point(738, 0);
             this.barDockControlRight.Size = new System.Drawing.Size(0, 421);
             // 
-            // times
+            // tcState
             // 
-            this.times.AllowDrag = false;
-            this.times.AllowSelectedItem = true;
-            this.times.AppearanceItem.Hovered.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.times.AppearanceItem.Hovered.Options.UseFont = true;
-            this.times.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(116)))), ((int)(((byte)(189)))));
-            this.times.AppearanceItem.Normal.BorderColor = System.Drawing.Color.WhiteSmoke;
-            this.times.AppearanceItem.Normal.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.times.AppearanceItem.Normal.Options.UseBackColor = true;
-            this.times.AppearanceItem.Normal.Options.UseBorderColor = true;
-            this.times.AppearanceItem.Normal.Options.UseFont = true;
-            this.times.AppearanceItem.Pressed.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.times.AppearanceItem.Pressed.Options.UseFont = true;
-            this.times.AppearanceItem.Selected.BackColor = System.Drawing.Color.DeepSkyBlue;
-            this.times.AppearanceItem.Selected.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.times.AppearanceItem.Selected.Options.UseBackColor = true;
-            this.times.AppearanceItem.Selected.Options.UseFont = true;
-            this.times.AppearanceText.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.times.AppearanceText.Options.UseFont = true;
-            this.times.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.times.DragSize = new System.Drawing.Size(0, 0);
-            this.times.Groups.Add(this.tileGroup1);
-            this.times.HorizontalContentAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.times.IndentBetweenItems = 0;
-            this.times.ItemSize = 100;
-            this.times.LargeItemWidth = 200;
-            this.times.Location = new System.Drawing.Point(0, 0);
-            this.times.Margin = new System.Windows.Forms.Padding(0);
-            this.times.MaxId = 5;
-            this.times.Name = "times";
-            this.times.Padding = new System.Windows.Forms.Padding(0);
-            this.times.Size = new System.Drawing.Size(738, 47);
-            this.times.TabIndex = 1;
-            this.times.Text = "时间选择";
-            this.times.VerticalContentAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.tcState.AllowDrag = false;
+            this.tcState.AllowSelectedItem = true;
+            this.tcState.AppearanceItem.Hovered.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tcState.AppearanceItem.Hovered.Options.UseFont = true;
+            this.tcState.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(116)))), ((int)(((byte)(189)))));
+            this.tcState.AppearanceItem.Normal.BorderColor = System.Drawing.Color.WhiteSmoke;
+            this.tcState.AppearanceItem.Normal.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tcState.AppearanceItem.Normal.Options.UseBackColor = true;
+            this.tcState.AppearanceItem.Normal.Options.UseBorderColor = true;
+            this.tcState.AppearanceItem.Normal.Options.UseFont = true;
+            this.tcState.AppearanceItem.Pressed.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tcState.AppearanceItem.Pressed.Options.UseFont = true;
+            this.tcState.AppearanceItem.Selected.BackColor = System.Drawing.Color.DeepSkyBlue;
+            this.tcState.AppearanceItem.Selected.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tcState.AppearanceItem.Selected.Options.UseBackColor = true;
+            this.tcState.AppearanceItem.Selected.Options.UseFont = true;
+            this.tcState.AppearanceText.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tcState.AppearanceText.Options.UseFont = true;
+            this.tcState.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tcState.DragSize = new System.Drawing.Size(0, 0);
+            this.tcState.Groups.Add(this.tileGroup1);
+            this.tcState.HorizontalContentAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.tcState.IndentBetweenItems = 0;
+            this.tcState.ItemSize = 100;
+            this.tcState.LargeItemWidth = 200;
+            this.tcState.Location = new System.Drawing.Point(0, 0);
+            this.tcState.Margin = new System.Windows.Forms.Padding(0);
+            this.tcState.MaxId = 5;
+            this.tcState.Name = "tcState";
+            this.tcState.Padding = new System.Windows.Forms.Padding(0);
+            this.tcState.Size = new System.Drawing.Size(738, 47);
+            this.tcState.TabIndex = 1;
+            this.tcState.Text = "时间选择";
+            this.tcState.VerticalContentAlignment = DevExpress.Utils.VertAlignment.Top;
             // 
             // tileGroup1
             // 
@@ -372,7 +372,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
             // pcHeader
             // 
             this.pcHeader.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pcHeader.Controls.Add(this.times);
+            this.pcHeader.Controls.Add(this.tcState);
             this.pcHeader.Dock = System.Windows.Forms.DockStyle.Top;
             this.pcHeader.Location = new System.Drawing.Point(0, 0);
             this.pcHeader.Name = "pcHeader";
@@ -420,7 +420,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
 
         #endregion
 
-        private NSEC.Controls.FlatButton times;
+        private NSEC.Controls.FlatButton tcState;
         private DevExpress.XtraEditors.TileGroup tileGroup1;
         private DevExpress.XtraEditors.TileItem tiPending;
         private DevExpress.XtraEditors.TileItem tiApproval;

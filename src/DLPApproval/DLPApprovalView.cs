@@ -22,16 +22,14 @@ namespace NSEC.OneDLP.Views.DLPApproval
     /// </summary>
     public partial class DLPApprovalView : BaseModule
     {
-        private int _date = 0;
+        private int _state = 0;
 
         public DLPApprovalView()
         {
             InitializeComponent();
-            FlatButton fx = this.times;
-            TileControl tx = fx as TileControl;
             // Selecting the pending tile and raising its click loads the pending list when the
             // view opens.
-            tx.SelectedItem = this.tiPending;
+            this.tcState.SelectedItem = this.tiPending;
             this.tiPending.OnItemClick();
         }
 
@@ -48,13 +46,13 @@ namespace NSEC.OneDLP.Views.DLPApproval
 
             // The tile Id is the filter passed to DlpApprovalResult: 2 pending, 1 approved, 0
             // rejected.
-            this._date = item.Id;
+            this._state = item.Id;
 
             InitView();
 
             // The state column shows only on the pending tab; index 6 puts it after the other five
             // columns.
-            this.gcState.Visible = (this._date == 2);
+            this.gcState.Visible = (this._state == 2);
             if (this.gcState.Visible) this.gcState.VisibleIndex = 6;
         }
 
@@ -65,7 +63,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
         {
             try
             {
-                List<DeAppDatas> datas = DlpApproval.DlpApprovalResult(_date);
+                List<DeAppDatas> datas = DlpApproval.DlpApprovalResult(_state);
                 this.gcdetails.DataSource = datas;
                 // With no rows the empty area turns transparent so the grid's background image
                 // shows through.
@@ -111,7 +109,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
 
             // The item offers approval only for a request flagged isApprval on the pending tab;
             // otherwise it reads as viewing files.
-            this.bbiReplication.Caption = row.isApprval && this._date == 2 ? "进行审批" : "文件查看";
+            this.bbiReplication.Caption = row.isApprval && this._state == 2 ? "进行审批" : "文件查看";
 
             pmRightClick.ShowPopup(Cursor.Position);
         }

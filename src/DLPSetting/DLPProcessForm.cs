@@ -61,10 +61,10 @@ namespace NSEC.OneDLP.Views.DLPSetting
 
         private void sbAdd_Click(object sender, EventArgs e)
         {
-            DLPProcessAddForm _editForm = new DLPProcessAddForm(null, index);
-            _editForm.NewProcessEvent += new DLPProcessAddForm.NewProcessEventHandler(NewProcess);
-            _editForm.ShowDialog();
-            _editForm.Dispose();
+            DLPProcessAddForm editForm = new DLPProcessAddForm(null, index);
+            editForm.NewProcessEvent += new DLPProcessAddForm.NewProcessEventHandler(NewProcess);
+            editForm.ShowDialog();
+            editForm.Dispose();
         }
 
         private void NewProcess(DlpApprovalProcess args)
@@ -104,10 +104,10 @@ namespace NSEC.OneDLP.Views.DLPSetting
                 return;
             }
 
-            DLPProcessAddForm _editForm = new DLPProcessAddForm(data, index);
-            _editForm.NewProcessEvent += new DLPProcessAddForm.NewProcessEventHandler(NewProcess);
-            _editForm.ShowDialog();
-            _editForm.Dispose();
+            DLPProcessAddForm editForm = new DLPProcessAddForm(data, index);
+            editForm.NewProcessEvent += new DLPProcessAddForm.NewProcessEventHandler(NewProcess);
+            editForm.ShowDialog();
+            editForm.Dispose();
         }
 
         private void sbDelete_Click(object sender, EventArgs e)
@@ -178,10 +178,10 @@ namespace NSEC.OneDLP.Views.DLPSetting
         /// </summary>
         private void teName_TextChanged(object sender, EventArgs e)
         {
-            bool f = !string.IsNullOrEmpty(this.teName.Text) && _process.process.Count > 0;
-            f = f && (!this.ceFileCount.Checked || (this.ceFileCount.Checked && this.seCountStart.Value < this.seCountEnd.Value));
-            f = f && (!this.ceFileSize.Checked || (this.ceFileSize.Checked && this.seSizeStart.Value < this.seSizeEnd.Value));
-            this.sbOK.Enabled = f;
+            bool canSave = !string.IsNullOrEmpty(this.teName.Text) && _process.process.Count > 0;
+            canSave = canSave && (!this.ceFileCount.Checked || (this.ceFileCount.Checked && this.seCountStart.Value < this.seCountEnd.Value));
+            canSave = canSave && (!this.ceFileSize.Checked || (this.ceFileSize.Checked && this.seSizeStart.Value < this.seSizeEnd.Value));
+            this.sbOK.Enabled = canSave;
         }
 
         private void sbOK_Click(object sender, EventArgs e)

@@ -149,14 +149,14 @@ namespace NSEC.OneDLP.Views.DLPSetting
 
         private void SpinEdit_KeyPress(object sender, Forms.KeyPressEventArgs e)
         {
-            var SpinEdit_Control= sender as SpinEdit;
-            if (SpinEdit_Control == null)
+            var spinEdit = sender as SpinEdit;
+            if (spinEdit == null)
             {
                 return;
             }
             // Backspace, or typing over a full selection, replaces the text rather than appending
             // to it, so the append check below does not apply.
-            if (e.KeyChar == 8 || SpinEdit_Control.SelectionLength == SpinEdit_Control.Text.Length)
+            if (e.KeyChar == (char)Keys.Back || spinEdit.SelectionLength == spinEdit.Text.Length)
             {
                 e.Handled = false;
                 return;
@@ -170,9 +170,9 @@ namespace NSEC.OneDLP.Views.DLPSetting
             // Builds the value the field would hold after this digit is appended. For example,
             // with MaxValue 500, "45" plus '7' gives 457 and is accepted, while "52" plus '3'
             // gives 523, so the text becomes "500" and the key is dropped.
-            var num = (string.IsNullOrEmpty(SpinEdit_Control.Text) ? 0 : Convert.ToInt32(SpinEdit_Control.Text)) * 10 +(Convert.ToInt32(e.KeyChar) - 48);
-            if (num > SpinEdit_Control.Properties.MaxValue) {
-                SpinEdit_Control.Text = SpinEdit_Control.Properties.MaxValue.ToString(CultureInfo.InvariantCulture);
+            var typedValue = (string.IsNullOrEmpty(spinEdit.Text) ? 0 : Convert.ToInt32(spinEdit.Text)) * 10 + (e.KeyChar - '0');
+            if (typedValue > spinEdit.Properties.MaxValue) {
+                spinEdit.Text = spinEdit.Properties.MaxValue.ToString(CultureInfo.InvariantCulture);
                 e.Handled = true;
             }
         }

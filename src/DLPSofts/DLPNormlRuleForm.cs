@@ -22,7 +22,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
         /// <summary>
         ///     添加与修改的标记。
         /// </summary>
-        private readonly bool _addOrModify;
+        private readonly bool _isNew;
 
         private IContainer components;
         private SimpleButton sbSave;
@@ -82,14 +82,14 @@ namespace NSEC.OneDLP.Views.DLPSofts
             InitializeComponent();
             GetKernals();
             GetApplication();
-            _addOrModify = detail == null;
+            _isNew = detail == null;
             // Null detail means add mode, which gets a fresh rule Guid. Edit mode keeps the
             // existing rule's Guid so the saved rule carries the same identity.
             _guid = detail == null ? Guid.NewGuid().ToString() : detail.Guid;
             InitTypes();
             SetValidationRule();
 
-            if (!_addOrModify)
+            if (!_isNew)
             {
                 InitDetails(detail);
             }
@@ -393,20 +393,20 @@ namespace NSEC.OneDLP.Views.DLPSofts
             }
             // Tag holds either raw bytes (a loaded rule) or an Icon (picked from an exe). Any
             // other object counts as no icon.
-            bool IsIconValid = sbIcon.Tag != null;
-            byte[] syb = null;
+            bool isIconValid = sbIcon.Tag != null;
+            byte[] iconBytes = null;
             Icon icon = null;
-            if (IsIconValid)//保存的指定进程图标有效
+            if (isIconValid)//保存的指定进程图标有效
             {
-                syb = sbIcon.Tag as byte[];
+                iconBytes = sbIcon.Tag as byte[];
                 icon = sbIcon.Tag as Icon;
-                if (icon==null&&syb==null)
+                if (icon==null&&iconBytes==null)
                 {
-                    IsIconValid = false;
+                    isIconValid = false;
                 }
 
             }
-            if (!IsIconValid)
+            if (!isIconValid)
             {
                 XtraMessageBox.Show(@"请选择进程相关图标！", @"提示",
                     MessageBoxButtons.OK,
@@ -414,7 +414,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 DialogResult = DialogResult.None;
                 return;
             }
-            var icoData = syb != null?syb:RemoteFile.ToByte(icon);
+            var icoData = iconBytes ?? RemoteFile.ToByte(icon);
 
             var detail = new SoftRuleData
                          {

@@ -17,7 +17,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
         /// <summary>
         /// True - 添加
         /// </summary>
-        private readonly bool _addOrModify;
+        private readonly bool _isNew;
         /// <summary>
         /// Not readonly: it is replaced by the split of a loaded rule and by the list returned from
         /// Sha256Form.
@@ -43,7 +43,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             InitializeComponent();
             GetKernals();
             GetApplication();
-            _addOrModify = detail == null;
+            _isNew = detail == null;
             // The Tag carries the rule Guid, so an edited rule keeps its Guid and a new one gets a
             // fresh value.
             teProcess.Tag = detail == null ? Guid.NewGuid().ToString() : detail.Guid;
@@ -51,7 +51,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
 
             // Setting rgType here fires SelectedIndexChanged, which shows the hash link for mode
             // 1.
-            if (!_addOrModify) InitDetails(detail);
+            if (!_isNew) InitDetails(detail);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             // listener exists.
             if (RulesEvent != null)
             {
-                arg.Operation = _addOrModify ? RuleOperation.Create : RuleOperation.Edit;
+                arg.Operation = _isNew ? RuleOperation.Create : RuleOperation.Edit;
                 RulesEvent(arg);
             }
         }

@@ -26,7 +26,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
         /// <summary>
         /// True when no detail was passed, meaning a new entry.
         /// </summary>
-        private readonly bool _addOrModify;
+        private readonly bool _isNew;
 
         #region 构造
 
@@ -40,7 +40,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             SetValidationRule();
             InitTypes();
             gcDetails.DataSource = _subApps;
-            _addOrModify = detail == null;
+            _isNew = detail == null;
             // The GUID is parked in the name box's Tag so the save can reuse it: a new one for a
             // new entry, the existing one when editing, so saving overwrites rather than
             // duplicates.
@@ -51,7 +51,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             // The suffix button's Tag holds the encrypted-suffix list. It is handed to
             // CryptSuffixForm and replaced wholesale by Suffix_Event, then read back at save.
             sbSuffix.Tag = detail == null ? new List<string>() : detail.CryptSuffix;
-            if (!_addOrModify)
+            if (!_isNew)
             {
                 InitViews(detail);
             }
@@ -83,7 +83,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             _subApps = data.Apps;
             // Snapshot of the rule GUIDs as loaded. At save, GUIDs missing from the grid are
             // deleted, so this must be taken before any edits.
-            _normalApps = _subApps.Select(s => s.Guid).ToList();
+            _loadedApps = _subApps.Select(s => s.Guid).ToList();
             // Rebound because _subApps was replaced with the loaded list; the grid would otherwise
             // still show the empty list bound in the constructor.
             gcDetails.DataSource = _subApps;
@@ -143,20 +143,20 @@ namespace NSEC.OneDLP.Views.DLPSofts
 
         private void Control_Validate(object sender, EventArgs e)
         {//简单验证
-            var type = sender as Control;
-            if (type == null)
+            var control = sender as Control;
+            if (control == null)
             {
                 return;
             }
             // The provider runs only when the text is empty. Once text is entered, its error is
             // cleared.
-            if (string.IsNullOrEmpty(type.Text))
+            if (string.IsNullOrEmpty(control.Text))
             {
-                dxvpMsg.Validate(type);
+                dxvpMsg.Validate(control);
             }
             else
             {
-                dxvpMsg.RemoveControlError(type);
+                dxvpMsg.RemoveControlError(control);
             }
         }
 
@@ -301,7 +301,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
         #endregion
         #region 初始化节点
         private List<AppRuleData> _subApps= new List<AppRuleData>();
-        private List<string> _normalApps= new List<string>();
+        private List<string> _loadedApps= new List<string>();
         #endregion
 
 
@@ -336,19 +336,19 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 return;
             }
             //消息提示
-            bool iconIsNull = sbIcon.Tag != null;
+            bool iconIsValid = sbIcon.Tag != null;
             byte[] resource = null;
             Icon icon = null;
-            if (iconIsNull)
+            if (iconIsValid)
             {
                 resource = sbIcon.Tag as byte[];
                 icon = sbIcon.Tag as Icon;
                 if (icon == null && resource == null)
                 {
-                    iconIsNull = false;
+                    iconIsValid = false;
                 }
             }
-            if (!iconIsNull)
+            if (!iconIsValid)
             {
                 XtraMessageBox.Show("请选择进程相关图标！", "提示", MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
@@ -356,7 +356,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 return;
             }
             //创建对象
-            var bitmap = resource ?? RemoteFile.ToByte(icon);
+            var iconBytes = resource ?? RemoteFile.ToByte(icon);
             var apps = new List<string>();
             var dataSource = gvDetails.DataSource as List<AppRuleData>;
             if (dataSource != null) apps = dataSource.Select(s => s.Guid).ToList();
@@ -367,7 +367,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 Type = cbeType.Text.Trim(),
                 Des = teDes.Text.Trim(),
                 SubApps = apps,
-                Icon16 = Convert.ToBase64String(bitmap),
+                Icon16 = Convert.ToBase64String(iconBytes),
                 Official = (int)AppProfile.ActivationState.DESLevel,
                 Version =teVersion.Text,
                 Apps=_subApps,
@@ -381,10 +381,10 @@ namespace NSEC.OneDLP.Views.DLPSofts
                     var newApps = dataSource.Select(s => s.Guid).ToList();
                     // Example: loaded {A,B,C}, grid now {A,C,D} gives {B}, the rules the user
                     // deleted. Newly added D is not affected.
-                    var origin = _normalApps.Except(newApps).ToList();
-                    if (origin.Count > 0)
+                    var removedApps = _loadedApps.Except(newApps).ToList();
+                    if (removedApps.Count > 0)
                     {
-                        DLPType.DeleteAppRule(origin);
+                        DLPType.DeleteAppRule(removedApps);
                     }
                 }
             }
