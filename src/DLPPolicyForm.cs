@@ -533,7 +533,7 @@ namespace NSEC.OneDLP.Views
         /// </summary>
         private void GetProcessFlg(object sender, CommonArgs e)
         {
-            var tag = e.Value1 == null ? string.Empty : e.Value1;
+            var tag = e.Value1 ?? string.Empty;
             if ((LinkType)e.Value5 == LinkType.Change && !string.IsNullOrEmpty(tag))
             {
                 lcProcess.Tag = tag;
@@ -746,7 +746,6 @@ namespace NSEC.OneDLP.Views
                         // Builds "id1;id2;" with a trailing semicolon. InitUsers skips the empty
                         // segment this leaves when splitting.
                         uid = ids.Aggregate(uid, (current, id) => current + string.Format("{0};", id));
-                        var list = ids;
                         // Each other policy loses any of the chosen ids. It is rewritten only if
                         // it lost at least one.
                         foreach (DictionaryEntry de in _htItem)
@@ -755,7 +754,7 @@ namespace NSEC.OneDLP.Views
                             if (ad != null)
                             {
                                 int iCount = ad.UidList.Count;
-                                ad.UidList = ad.UidList.Except(list).ToList();
+                                ad.UidList = ad.UidList.Except(ids).ToList();
                                 if (ad.UidList.Count < iCount)
                                 {
                                     ad.UidModify = string.Empty;

@@ -71,7 +71,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
         {
             // Group rows have checkboxes too but negative handles; dropping them keeps only real
             // entries.
-            var rules = gvDetails.GetSelectedRows().Where(s => s >= 0).ToArray().Select(i => gvDetails.GetRow(i) as SoftRuleData).ToList();
+            var rules = gvDetails.GetSelectedRows().Where(s => s >= 0).Select(i => gvDetails.GetRow(i) as SoftRuleData).ToList();
             _guids.Clear();
             _types.Clear();
             foreach (var rule in rules)

@@ -189,8 +189,7 @@ namespace NSEC.OneDLP.Views.DLPSetting
         private void SetOk()
         {
             // Only the include-file text gates the start button; whitespace alone counts as empty.
-            bool ok = meContain.Text.Trim().Length > 0;
-            sbStart.Enabled = ok;
+            sbStart.Enabled = meContain.Text.Trim().Length > 0;
         }
 
 

@@ -66,7 +66,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             // Group rows have negative handles and can be ticked through their checkbox, so only
             // the data rows, with handles of zero or more, are imported.
             indexs = indexs.Where(s=>s>=0).ToArray();
-            if (indexs.Count() > 0)
+            if (indexs.Length > 0)
             {
                 wait.ShowWaitForm();
                 wait.SetWaitFormDescription("正在导入...");

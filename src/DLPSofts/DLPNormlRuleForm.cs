@@ -353,7 +353,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
 
             // Empty lines are dropped first, so Substring(0, 1) always has a character. A line
             // starting with a reserved character would clash with the prefixes added on save.
-            if (meKernel.Lines.Where(s => !string.IsNullOrEmpty(s)).ToArray().Any(s => _kernelList.Contains(s.Substring(0, 1))))
+            if (meKernel.Lines.Where(s => !string.IsNullOrEmpty(s)).Any(s => _kernelList.Contains(s.Substring(0, 1))))
             {
                 XtraMessageBox.Show(@"请填写有效的过滤文件类型",
                     @"提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -367,7 +367,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
                 return false;
             }
 
-            if (meApplication.Lines.Where(s => !string.IsNullOrEmpty(s)).ToArray().Any(s => _appList.Contains(s.Substring(0, 1))))
+            if (meApplication.Lines.Where(s => !string.IsNullOrEmpty(s)).Any(s => _appList.Contains(s.Substring(0, 1))))
             {
                 XtraMessageBox.Show(@"请填写有效的加密文件类型",
                     @"提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -225,8 +225,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
 
             if (
                 meKernel.Lines.Where(s => !string.IsNullOrEmpty(s))
-                    .ToArray()
-                    .Any(s => !_kernelList.Contains((s.Substring(0, 1)))))
+                    .Any(s => !_kernelList.Contains(s.Substring(0, 1))))
             {
                 XtraMessageBox.Show("请填写有效的一级过滤", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
@@ -242,7 +241,6 @@ namespace NSEC.OneDLP.Views.DLPSofts
 
             if (
                 meApplication.Lines.Where(s => !string.IsNullOrEmpty(s))
-                    .ToArray()
                     .Any(s => !_appList.Contains(s.Substring(0, 1))))
             {
                 XtraMessageBox.Show("请填写有效的二级过滤", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
