@@ -44,9 +44,9 @@ namespace NSEC.OneDLP.Views
             var approvalProcesses = _data.ApprovalProcesses.OrderBy(s => s.rank).ToList();
             for (var i = 0; i < approvalProcesses.Count; i++)
             {
-                // Only the first step holding a result of 2 from the current user is sent; if none
-                // match, nothing is sent and the dialog returns Cancel.
-                if (!approvalProcesses[i].ProcessResults.Any(result => result.processor.Equals(AppProfile.Token.ID) && result.result == 2)) continue;
+                // Only the first step holding a pending result from the current user is sent; if
+                // none match, nothing is sent and the dialog returns Cancel.
+                if (!approvalProcesses[i].ProcessResults.Any(result => result.processor.Equals(AppProfile.Token.ID) && result.result == DlpApproval.Pending)) continue;
                 returnFlag = DlpApproval.DlpApprovalReq(new ProcessReq
                 {
                     guid = _data.guid,

@@ -52,7 +52,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
 
             // The state column shows only on the pending tab; index 6 puts it after the other five
             // columns.
-            this.gcState.Visible = (this._state == 2);
+            this.gcState.Visible = (this._state == DlpApproval.Pending);
             if (this.gcState.Visible) this.gcState.VisibleIndex = 6;
         }
 
@@ -109,7 +109,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
 
             // The item offers approval only for a request flagged isApprval on the pending tab;
             // otherwise it reads as viewing files.
-            this.bbiReplication.Caption = row.isApprval && this._state == 2 ? "进行审批" : "文件查看";
+            this.bbiReplication.Caption = row.isApprval && this._state == DlpApproval.Pending ? "进行审批" : "文件查看";
 
             pmRightClick.ShowPopup(Cursor.Position);
         }

@@ -34,7 +34,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
             _data = data;
             meReason.Text = data.reason;
             meFiles.Lines = data.files.ToArray();
-            bool approving = data.isApprval && data.state == 2;
+            bool approving = data.isApprval && data.state == DlpApproval.Pending;
             sbAgree.Visible = sbReject.Visible = approving;
             Text = approving ? "进行审批" : "文件查看";
         }
@@ -44,7 +44,7 @@ namespace NSEC.OneDLP.Views.DLPApproval
             // The step is the first, by rank, that holds this administrator's pending result; its rank
             // is its place in that order, as DLPRequestRejectForm sends it.
             var steps = _data.ApprovalProcesses.OrderBy(s => s.rank).ToList();
-            int index = steps.FindIndex(s => s.ProcessResults.Any(r => r.processor.Equals(AppProfile.Token.ID) && r.result == 2));
+            int index = steps.FindIndex(s => s.ProcessResults.Any(r => r.processor.Equals(AppProfile.Token.ID) && r.result == DlpApproval.Pending));
             bool written = index >= 0 && DlpApproval.DlpApprovalReq(new ProcessReq
             {
                 guid = _data.guid,

@@ -13,7 +13,7 @@ namespace NSEC.Core.Models.DLP
     /// </summary>
     public static class DlpApproval
     {
-        const int Pending = 2;
+        public const int Pending = 2;
         /// <summary>The result of an approver who did not act on a step that others agreed.</summary>
         const int NotNeeded = -1;
 
