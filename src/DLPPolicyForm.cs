@@ -375,7 +375,7 @@ namespace NSEC.OneDLP.Views
         /// Collects the targets of every policy in _htItem for the user picker. _userConBasic is
         /// passed by ref, so the picker's result replaces the list used for saving.
         /// </summary>
-        private void slSelectUser_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        private void userLink_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             var ids = new List<string>();
             foreach (DictionaryEntry de in _htItem)
@@ -413,7 +413,7 @@ namespace NSEC.OneDLP.Views
         /// <summary>
         /// The size editor is enabled only when both backup and the size limit are ticked.
         /// </summary>
-        private void ceBackupDecrypt_CheckedChanged(object sender, EventArgs e)
+        private void ceBackup_CheckedChanged(object sender, EventArgs e)
         {
             ceBackupSize.Enabled = ceBackup.Checked;
             seBackupSize.Enabled = ceBackupSize.Checked && ceBackup.Checked;
@@ -718,7 +718,7 @@ namespace NSEC.OneDLP.Views
                 {
                     var exArr = new Hashtable();
                     var uid = string.Empty;
-                    // This label text doubles as state: slSelectUser_OpenLink sets it to "所有用户"
+                    // This label text doubles as state: userLink_OpenLink sets it to "所有用户"
                     // when every DES computer is picked, and that turns the stored uid into "*".
                     // Changing the caption in one place and not the other breaks the "all users"
                     // save.
@@ -1041,7 +1041,7 @@ namespace NSEC.OneDLP.Views
             this.userLink.Properties.Appearance.Options.UseForeColor = true;
             this.userLink.Size = new System.Drawing.Size(72, 24);
             this.userLink.TabIndex = 67;
-            this.userLink.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.slSelectUser_OpenLink);
+            this.userLink.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.userLink_OpenLink);
             // 
             // splitter1
             // 
@@ -1402,7 +1402,7 @@ namespace NSEC.OneDLP.Views
             this.ceBackup.Size = new System.Drawing.Size(82, 21);
             this.ceBackup.TabIndex = 4;
             this.ceBackup.Visible = false;
-            this.ceBackup.CheckedChanged += new System.EventHandler(this.ceBackupDecrypt_CheckedChanged);
+            this.ceBackup.CheckedChanged += new System.EventHandler(this.ceBackup_CheckedChanged);
             // 
             // ceApplyOutward
             // 

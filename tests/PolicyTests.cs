@@ -85,7 +85,7 @@ namespace NSEC.OneDLP.Tests
                         users.SelectRow(Enumerable.Range(0, users.DataRowCount).Single(i => ((NSEC.Core.Models.Organization.UserConBasic)users.GetRow(i)).Uid == "pc-2"));
                         Ui.Click(u, "sbOk");
                     });
-                    Ui.Call(f, "slSelectUser_OpenLink", null, null);
+                    Ui.Call(f, "userLink_OpenLink", null, null);
                     Assert.Equal("已选择 1 个用户", Ui.Get<NSEC.Controls.SelfLink>(f, "userLink").Text);
 
                     Ui.WhenShown<OutFileSettingForm>(o =>
@@ -193,7 +193,7 @@ namespace NSEC.OneDLP.Tests
                         Ui.Get<GridView>(u, "gvUsers").SelectRow(0);
                         Ui.Click(u, "sbOk");
                     });
-                    Ui.Call(f, "slSelectUser_OpenLink", null, null);
+                    Ui.Call(f, "userLink_OpenLink", null, null);
                     Ui.Click(f, "sbOK");
                     Assert.True(closed());
                     Assert.Equal(DialogResult.OK, f.DialogResult);

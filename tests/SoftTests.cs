@@ -55,7 +55,7 @@ namespace NSEC.OneDLP.Tests
                         Ui.Get<CheckEdit>(s, "ceTrigger").Checked = true;
                         Ui.Click(s, "sbOk");
                     });
-                    Ui.Call(v, "bbiMode_ItemClick", null, null);
+                    Ui.Call(v, "bbiSetting_ItemClick", null, null);
                     Ui.Click(v, "sbOK");
                 });
                 Ui.Call(main, "sbSoftNew_Click", null, EventArgs.Empty);

@@ -363,7 +363,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             this.bbiSetting.Caption = "设置";
             this.bbiSetting.Id = 0;
             this.bbiSetting.Name = "bbiSetting";
-            this.bbiSetting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiMode_ItemClick);
+            this.bbiSetting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiSetting_ItemClick);
             // 
             // bmRight
             // 

@@ -284,7 +284,7 @@ namespace NSEC.OneDLP.Views.DLPSofts
             }
         }
 
-        private void bbiMode_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void bbiSetting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {//操作规则编辑设置
             if (gvDetails.FocusedRowHandle >= 0)
             {
