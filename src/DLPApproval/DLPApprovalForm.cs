@@ -70,7 +70,10 @@ namespace NSEC.OneDLP.Views.DLPApproval
 
         private void DLPApprovalForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            FormDeapp = FormDeapp == this ? Application.OpenForms.OfType<DLPApprovalForm>().LastOrDefault(f => f != this) : FormDeapp;
+            if (FormDeapp == this)
+            {
+                FormDeapp = Application.OpenForms.OfType<DLPApprovalForm>().LastOrDefault(f => f != this);
+            }
         }
 
         protected override void Dispose(bool disposing)
